@@ -1,0 +1,27 @@
+namespace SWIG {
+    using System;
+    using System.Runtime.InteropServices;
+    
+    /// <summary>
+    /// Opaque pointer to a native output stream with no destructor; it never frees what it points
+    /// to.
+    /// </summary>
+    public class SWIGTYPE_p_Standard_OStream {
+        private HandleRef swigCPtr;
+        
+        /// <summary>
+        /// The flag is ignored, so these wrappers own nothing.
+        /// </summary>
+        internal SWIGTYPE_p_Standard_OStream(IntPtr cPtr, bool futureUse) {
+            swigCPtr = new HandleRef(this, cPtr);
+        }
+        
+        protected SWIGTYPE_p_Standard_OStream() {
+            swigCPtr = new HandleRef(null, IntPtr.Zero);
+        }
+        
+        internal static HandleRef getCPtr(SWIGTYPE_p_Standard_OStream obj) {
+            return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+        }
+    }
+}
