@@ -395,6 +395,8 @@ internal class OCCwrapCSharpPINVOKE {
   [DllImport("OCCwrapCSharp")] public static extern IntPtr Bnd_Array1OfBox_Value(HandleRef jarg1, int jarg2);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr Bnd_Array1OfBox_ChangeValue(HandleRef jarg1, int jarg2);
   [DllImport("OCCwrapCSharp")] public static extern void Bnd_Array1OfBox_SetValue(HandleRef jarg1, int jarg2, HandleRef jarg3);
+  [DllImport("OCCwrapCSharp")] public static extern void delete_Bnd_Box(HandleRef jarg1);
+  [DllImport("OCCwrapCSharp")] public static extern IntPtr Bnd_Box_MakeCopy(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_Bnd_HArray1OfBox__SWIG_0(int jarg1, int jarg2, HandleRef jarg3);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_Bnd_HArray1OfBox__SWIG_1(int jarg1, int jarg2);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_Bnd_HArray1OfBox__SWIG_2(HandleRef jarg1);
@@ -983,6 +985,8 @@ internal class OCCwrapCSharpPINVOKE {
   [DllImport("OCCwrapCSharp")] public static extern IntPtr Poly_PolygonOnTriangulation_get_type_descriptor();
   [DllImport("OCCwrapCSharp")] public static extern IntPtr Poly_PolygonOnTriangulation_DownCast(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr Poly_PolygonOnTriangulation_TypeOf();
+  [DllImport("OCCwrapCSharp")] public static extern void delete_Poly_Triangle(HandleRef jarg1);
+  [DllImport("OCCwrapCSharp")] public static extern IntPtr Poly_Triangle_MakeCopy(HandleRef jarg1);
 
   // Precision
   [DllImport("OCCwrapCSharp")] public static extern void delete_Precision(HandleRef jarg1);
@@ -3153,6 +3157,7 @@ internal class OCCwrapCSharpPINVOKE {
   [DllImport("OCCwrapCSharp")] public static extern int TColStd_Array1OfInteger_Value(HandleRef jarg1, int jarg2);
   [DllImport("OCCwrapCSharp")] public static extern int TColStd_Array1OfInteger_ChangeValue(HandleRef jarg1, int jarg2);
   [DllImport("OCCwrapCSharp")] public static extern void TColStd_Array1OfInteger_SetValue(HandleRef jarg1, int jarg2, int jarg3);
+  [DllImport("OCCwrapCSharp")] public static extern void delete_TColStd_Array1OfListOfInteger(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern void delete_TColStd_Array1OfReal(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_TColStd_Array1OfReal__SWIG_0(int jarg1, int jarg2);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_TColStd_Array1OfReal__SWIG_1(HandleRef jarg1);
@@ -3241,6 +3246,7 @@ internal class OCCwrapCSharpPINVOKE {
   [DllImport("OCCwrapCSharp")] public static extern double TColStd_Array2OfReal_Value(HandleRef jarg1, int jarg2, int jarg3);
   [DllImport("OCCwrapCSharp")] public static extern double TColStd_Array2OfReal_ChangeValue(HandleRef jarg1, int jarg2, int jarg3);
   [DllImport("OCCwrapCSharp")] public static extern void TColStd_Array2OfReal_SetValue(HandleRef jarg1, int jarg2, int jarg3, double jarg4);
+  [DllImport("OCCwrapCSharp")] public static extern void delete_TColStd_Array2OfTransient(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_TColStd_HArray1OfAsciiString__SWIG_0(int jarg1, int jarg2, HandleRef jarg3);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_TColStd_HArray1OfAsciiString__SWIG_1(int jarg1, int jarg2);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_TColStd_HArray1OfAsciiString__SWIG_2(HandleRef jarg1);
@@ -3556,6 +3562,7 @@ internal class OCCwrapCSharpPINVOKE {
   [DllImport("OCCwrapCSharp")] public static extern int TColStd_ListOfInteger_InsertAfter__SWIG_0(HandleRef jarg1, int jarg2, HandleRef jarg3);
   [DllImport("OCCwrapCSharp")] public static extern void TColStd_ListOfInteger_InsertAfter__SWIG_1(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
   [DllImport("OCCwrapCSharp")] public static extern void TColStd_ListOfInteger_Reverse(HandleRef jarg1);
+  [DllImport("OCCwrapCSharp")] public static extern void delete_TColStd_ListOfInteger_Iterator(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern void delete_TColStd_ListOfTransient(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_TColStd_ListOfTransient__SWIG_0(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_TColStd_ListOfTransient__SWIG_1();
@@ -3577,6 +3584,7 @@ internal class OCCwrapCSharpPINVOKE {
   [DllImport("OCCwrapCSharp")] public static extern IntPtr TColStd_ListOfTransient_InsertAfter__SWIG_0(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
   [DllImport("OCCwrapCSharp")] public static extern void TColStd_ListOfTransient_InsertAfter__SWIG_1(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
   [DllImport("OCCwrapCSharp")] public static extern void TColStd_ListOfTransient_Reverse(HandleRef jarg1);
+  [DllImport("OCCwrapCSharp")] public static extern void delete_TColStd_ListOfTransient_Iterator(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern void delete_TColStd_PackedMapOfInteger(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_TColStd_PackedMapOfInteger__SWIG_0(int jarg1);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_TColStd_PackedMapOfInteger__SWIG_1();
@@ -3604,6 +3612,11 @@ internal class OCCwrapCSharpPINVOKE {
   [DllImport("OCCwrapCSharp")] public static extern bool TColStd_PackedMapOfInteger_IsEqual(HandleRef jarg1, HandleRef jarg2);
   [DllImport("OCCwrapCSharp")] public static extern bool TColStd_PackedMapOfInteger_IsSubset(HandleRef jarg1, HandleRef jarg2);
   [DllImport("OCCwrapCSharp")] public static extern bool TColStd_PackedMapOfInteger_HasIntersection(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("OCCwrapCSharp")] public static extern void delete_TColStd_SequenceOfAsciiString(HandleRef jarg1);
+  [DllImport("OCCwrapCSharp")] public static extern void delete_TColStd_SequenceOfHExtendedString(HandleRef jarg1);
+  [DllImport("OCCwrapCSharp")] public static extern void delete_TColStd_SequenceOfInteger(HandleRef jarg1);
+  [DllImport("OCCwrapCSharp")] public static extern void delete_TColStd_SequenceOfReal(HandleRef jarg1);
+  [DllImport("OCCwrapCSharp")] public static extern void delete_TColStd_SequenceOfTransient(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_TColStd_HArray1OfInteger__SWIG_0(int jarg1, int jarg2, int jarg3);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_TColStd_HArray1OfInteger__SWIG_1(int jarg1, int jarg2);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_TColStd_HArray1OfInteger__SWIG_2(HandleRef jarg1);
@@ -3789,6 +3802,7 @@ internal class OCCwrapCSharpPINVOKE {
   [DllImport("OCCwrapCSharp")] public static extern IntPtr TColgp_Array2OfPnt_Value(HandleRef jarg1, int jarg2, int jarg3);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr TColgp_Array2OfPnt_ChangeValue(HandleRef jarg1, int jarg2, int jarg3);
   [DllImport("OCCwrapCSharp")] public static extern void TColgp_Array2OfPnt_SetValue(HandleRef jarg1, int jarg2, int jarg3, HandleRef jarg4);
+  [DllImport("OCCwrapCSharp")] public static extern void delete_TColgp_Array2OfPnt2d(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern void delete_TColgp_Array2OfVec(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_TColgp_Array2OfVec__SWIG_0(int jarg1, int jarg2, int jarg3, int jarg4);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_TColgp_Array2OfVec__SWIG_1(HandleRef jarg1);
@@ -4048,6 +4062,9 @@ internal class OCCwrapCSharpPINVOKE {
   [DllImport("OCCwrapCSharp")] public static extern void TColgp_HSequenceOfXYZ_SetValue(HandleRef jarg1, int jarg2, HandleRef jarg3);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr TColgp_HSequenceOfXYZ_DownCast(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr TColgp_HSequenceOfXYZ_TypeOf();
+  [DllImport("OCCwrapCSharp")] public static extern void delete_TColgp_SequenceOfPnt2d(HandleRef jarg1);
+  [DllImport("OCCwrapCSharp")] public static extern void delete_TColgp_SequenceOfXY(HandleRef jarg1);
+  [DllImport("OCCwrapCSharp")] public static extern void delete_TColgp_SequenceOfXYZ(HandleRef jarg1);
 
   // TCollection
   [DllImport("OCCwrapCSharp")] public static extern void delete_TCollection_AsciiString(HandleRef jarg1);
@@ -4200,12 +4217,20 @@ internal class OCCwrapCSharpPINVOKE {
   [DllImport("OCCwrapCSharp")] public static extern IntPtr TopTools_ListOfShape_InsertAfter__SWIG_0(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
   [DllImport("OCCwrapCSharp")] public static extern void TopTools_ListOfShape_InsertAfter__SWIG_1(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
   [DllImport("OCCwrapCSharp")] public static extern void TopTools_ListOfShape_Reverse(HandleRef jarg1);
+  [DllImport("OCCwrapCSharp")] public static extern void delete_TopTools_ListOfShape_Iterator(HandleRef jarg1);
+  [DllImport("OCCwrapCSharp")] public static extern void delete_TopTools_SequenceOfShape(HandleRef jarg1);
+  [DllImport("OCCwrapCSharp")] public static extern IntPtr new_TopTools_SequenceOfShape();
   [DllImport("OCCwrapCSharp")] public static extern void delete_TopTools_SequenceOfShape_Iterator(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_TopTools_SequenceOfShape_Iterator(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern bool TopTools_SequenceOfShape_Iterator_More(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern void TopTools_SequenceOfShape_Iterator_Next(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr TopTools_SequenceOfShape_Iterator_Value(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr TopTools_SequenceOfShape_Iterator_ChangeValue(HandleRef jarg1);
+
+  // TopoDS
+  [DllImport("OCCwrapCSharp")] public static extern void delete_TopoDS_Shape(HandleRef jarg1);
+  [DllImport("OCCwrapCSharp")] public static extern IntPtr new_TopoDS_Shape();
+  [DllImport("OCCwrapCSharp")] public static extern IntPtr TopoDS_Shape_MakeCopy(HandleRef jarg1);
 
   // Transfer
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_Transfer_TransientProcess__SWIG_0(int jarg1);
@@ -4257,6 +4282,26 @@ internal class OCCwrapCSharpPINVOKE {
   [DllImport("OCCwrapCSharp")] public static extern IntPtr Units_Dimensions_get_type_descriptor();
   [DllImport("OCCwrapCSharp")] public static extern IntPtr Units_Dimensions_DownCast(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr Units_Dimensions_TypeOf();
+
+  // gp
+  [DllImport("OCCwrapCSharp")] public static extern void delete_gp_Pnt(HandleRef jarg1);
+  [DllImport("OCCwrapCSharp")] public static extern IntPtr new_gp_Pnt(double jarg1, double jarg2, double jarg3);
+  [DllImport("OCCwrapCSharp")] public static extern IntPtr gp_Pnt_MakeCopy(HandleRef jarg1);
+  [DllImport("OCCwrapCSharp")] public static extern void delete_gp_Pnt2d(HandleRef jarg1);
+  [DllImport("OCCwrapCSharp")] public static extern IntPtr new_gp_Pnt2d(double jarg1, double jarg2);
+  [DllImport("OCCwrapCSharp")] public static extern IntPtr gp_Pnt2d_MakeCopy(HandleRef jarg1);
+  [DllImport("OCCwrapCSharp")] public static extern void delete_gp_Vec(HandleRef jarg1);
+  [DllImport("OCCwrapCSharp")] public static extern IntPtr new_gp_Vec(double jarg1, double jarg2, double jarg3);
+  [DllImport("OCCwrapCSharp")] public static extern IntPtr gp_Vec_MakeCopy(HandleRef jarg1);
+  [DllImport("OCCwrapCSharp")] public static extern void delete_gp_Vec2d(HandleRef jarg1);
+  [DllImport("OCCwrapCSharp")] public static extern IntPtr new_gp_Vec2d(double jarg1, double jarg2);
+  [DllImport("OCCwrapCSharp")] public static extern IntPtr gp_Vec2d_MakeCopy(HandleRef jarg1);
+  [DllImport("OCCwrapCSharp")] public static extern void delete_gp_XY(HandleRef jarg1);
+  [DllImport("OCCwrapCSharp")] public static extern IntPtr new_gp_XY(double jarg1, double jarg2);
+  [DllImport("OCCwrapCSharp")] public static extern IntPtr gp_XY_MakeCopy(HandleRef jarg1);
+  [DllImport("OCCwrapCSharp")] public static extern void delete_gp_XYZ(HandleRef jarg1);
+  [DllImport("OCCwrapCSharp")] public static extern IntPtr new_gp_XYZ(double jarg1, double jarg2, double jarg3);
+  [DllImport("OCCwrapCSharp")] public static extern IntPtr gp_XYZ_MakeCopy(HandleRef jarg1);
 }
 
 }

@@ -1,0 +1,47 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace TColgp {
+
+/// <summary>
+/// Wraps a native sequence of coordinate triples, indexed from 1.
+/// </summary>
+public class TColgp_SequenceOfXYZ : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  protected Object swigParent;
+
+  internal TColgp_SequenceOfXYZ(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  internal TColgp_SequenceOfXYZ(IntPtr cPtr, bool cMemoryOwn, Object Parent) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+    if (!cMemoryOwn) swigParent = Parent;
+  }
+
+  internal static HandleRef getCPtr(TColgp_SequenceOfXYZ obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  ~TColgp_SequenceOfXYZ() {
+    Dispose();
+  }
+
+  public virtual void Dispose() {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          SWIG.OCCwrapCSharpPINVOKE.delete_TColgp_SequenceOfXYZ(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      GC.SuppressFinalize(this);
+    }
+  }
+
+}
+} // namespace TColgp
