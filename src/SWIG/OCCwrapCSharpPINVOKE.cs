@@ -58,6 +58,9 @@ internal class OCCwrapCSharpPINVOKE {
     SWIGRegisterExceptionCallback_OCCwrapCSharp(exceptionDelegate);
   }
 
+  // Adaptor3d
+  [DllImport("OCCwrapCSharp")] public static extern void delete_Adaptor3d_Curve(HandleRef jarg1);
+
   // AppDef
   [DllImport("OCCwrapCSharp")] public static extern void delete_AppDef_Array1OfMultiPointConstraint(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_AppDef_Array1OfMultiPointConstraint__SWIG_0(int jarg1, int jarg2);
@@ -76,6 +79,7 @@ internal class OCCwrapCSharpPINVOKE {
   [DllImport("OCCwrapCSharp")] public static extern IntPtr AppDef_Array1OfMultiPointConstraint_Value(HandleRef jarg1, int jarg2);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr AppDef_Array1OfMultiPointConstraint_ChangeValue(HandleRef jarg1, int jarg2);
   [DllImport("OCCwrapCSharp")] public static extern void AppDef_Array1OfMultiPointConstraint_SetValue(HandleRef jarg1, int jarg2, HandleRef jarg3);
+  [DllImport("OCCwrapCSharp")] public static extern void delete_AppDef_MultiPointConstraint(HandleRef jarg1);
 
   // AppParCurves
   [DllImport("OCCwrapCSharp")] public static extern void delete_AppParCurves_Array1OfMultiPoint(HandleRef jarg1);
@@ -111,6 +115,14 @@ internal class OCCwrapCSharpPINVOKE {
   [DllImport("OCCwrapCSharp")] public static extern void AppParCurves_MultiBSpCurve_D1__SWIG_1(HandleRef jarg1, int jarg2, double jarg3, HandleRef jarg4, HandleRef jarg5);
   [DllImport("OCCwrapCSharp")] public static extern void AppParCurves_MultiBSpCurve_D2__SWIG_0(HandleRef jarg1, int jarg2, double jarg3, HandleRef jarg4, HandleRef jarg5, HandleRef jarg6);
   [DllImport("OCCwrapCSharp")] public static extern void AppParCurves_MultiBSpCurve_D2__SWIG_1(HandleRef jarg1, int jarg2, double jarg3, HandleRef jarg4, HandleRef jarg5, HandleRef jarg6);
+  [DllImport("OCCwrapCSharp")] public static extern void delete_AppParCurves_MultiCurve(HandleRef jarg1);
+  [DllImport("OCCwrapCSharp")] public static extern void AppParCurves_MultiCurve_Value__SWIG_0(HandleRef jarg1, int jarg2, double jarg3, HandleRef jarg4);
+  [DllImport("OCCwrapCSharp")] public static extern void AppParCurves_MultiCurve_Value__SWIG_1(HandleRef jarg1, int jarg2, double jarg3, HandleRef jarg4);
+  [DllImport("OCCwrapCSharp")] public static extern void AppParCurves_MultiCurve_D1__SWIG_0(HandleRef jarg1, int jarg2, double jarg3, HandleRef jarg4, HandleRef jarg5);
+  [DllImport("OCCwrapCSharp")] public static extern void AppParCurves_MultiCurve_D1__SWIG_1(HandleRef jarg1, int jarg2, double jarg3, HandleRef jarg4, HandleRef jarg5);
+  [DllImport("OCCwrapCSharp")] public static extern void AppParCurves_MultiCurve_D2__SWIG_0(HandleRef jarg1, int jarg2, double jarg3, HandleRef jarg4, HandleRef jarg5, HandleRef jarg6);
+  [DllImport("OCCwrapCSharp")] public static extern void AppParCurves_MultiCurve_D2__SWIG_1(HandleRef jarg1, int jarg2, double jarg3, HandleRef jarg4, HandleRef jarg5, HandleRef jarg6);
+  [DllImport("OCCwrapCSharp")] public static extern void delete_AppParCurves_MultiPoint(HandleRef jarg1);
 
   // BOPDS
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_BOPDS_CommonBlock__SWIG_0();
@@ -135,6 +147,9 @@ internal class OCCwrapCSharpPINVOKE {
   [DllImport("OCCwrapCSharp")] public static extern IntPtr BOPDS_CommonBlock_get_type_descriptor();
   [DllImport("OCCwrapCSharp")] public static extern IntPtr BOPDS_CommonBlock_DownCast(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr BOPDS_CommonBlock_TypeOf();
+  [DllImport("OCCwrapCSharp")] public static extern void delete_BOPDS_ListOfPave(HandleRef jarg1);
+  [DllImport("OCCwrapCSharp")] public static extern void delete_BOPDS_ListOfPaveBlock(HandleRef jarg1);
+  [DllImport("OCCwrapCSharp")] public static extern void delete_BOPDS_Pave(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_BOPDS_PaveBlock__SWIG_0();
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_BOPDS_PaveBlock__SWIG_1(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern void BOPDS_PaveBlock_SetPave1(HandleRef jarg1, HandleRef jarg2);
@@ -188,6 +203,8 @@ internal class OCCwrapCSharpPINVOKE {
   [DllImport("OCCwrapCSharp")] public static extern IntPtr BRepAdaptor_Array1OfCurve_Value(HandleRef jarg1, int jarg2);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr BRepAdaptor_Array1OfCurve_ChangeValue(HandleRef jarg1, int jarg2);
   [DllImport("OCCwrapCSharp")] public static extern void BRepAdaptor_Array1OfCurve_SetValue(HandleRef jarg1, int jarg2, HandleRef jarg3);
+  [DllImport("OCCwrapCSharp")] public static extern void delete_BRepAdaptor_CompCurve(HandleRef jarg1);
+  [DllImport("OCCwrapCSharp")] public static extern void delete_BRepAdaptor_Curve(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_BRepAdaptor_HArray1OfCurve__SWIG_0(int jarg1, int jarg2, HandleRef jarg3);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_BRepAdaptor_HArray1OfCurve__SWIG_1(int jarg1, int jarg2);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_BRepAdaptor_HArray1OfCurve__SWIG_2(HandleRef jarg1);
@@ -272,10 +289,14 @@ internal class OCCwrapCSharpPINVOKE {
   [DllImport("OCCwrapCSharp")] public static extern void BRepCheck_ListOfStatus_Clear__SWIG_1(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern int BRepCheck_ListOfStatus_First(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern int BRepCheck_ListOfStatus_Last(HandleRef jarg1);
+  [DllImport("OCCwrapCSharp")] public static extern int BRepCheck_ListOfStatus_Append__SWIG_0(HandleRef jarg1, ref BRepCheck.BRepCheck_Status jarg2);
+  [DllImport("OCCwrapCSharp")] public static extern void BRepCheck_ListOfStatus_Append__SWIG_1(HandleRef jarg1, ref BRepCheck.BRepCheck_Status jarg2, HandleRef jarg3);
   [DllImport("OCCwrapCSharp")] public static extern void BRepCheck_ListOfStatus_Append__SWIG_2(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("OCCwrapCSharp")] public static extern int BRepCheck_ListOfStatus_Prepend__SWIG_0(HandleRef jarg1, ref BRepCheck.BRepCheck_Status jarg2);
   [DllImport("OCCwrapCSharp")] public static extern void BRepCheck_ListOfStatus_Prepend__SWIG_1(HandleRef jarg1, HandleRef jarg2);
   [DllImport("OCCwrapCSharp")] public static extern void BRepCheck_ListOfStatus_RemoveFirst(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern void BRepCheck_ListOfStatus_Reverse(HandleRef jarg1);
+  [DllImport("OCCwrapCSharp")] public static extern void delete_BRepCheck_ListOfStatus_Iterator(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_BRepCheck_Vertex(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern double BRepCheck_Vertex_Tolerance(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern string BRepCheck_Vertex_get_type_name();
@@ -299,7 +320,12 @@ internal class OCCwrapCSharpPINVOKE {
   [DllImport("OCCwrapCSharp")] public static extern IntPtr BRepCheck_Wire_DownCast(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr BRepCheck_Wire_TypeOf();
 
+  // BRepClass3d
+  [DllImport("OCCwrapCSharp")] public static extern void delete_BRepClass3d_SolidClassifier(HandleRef jarg1);
+
   // BRepPrim
+  [DllImport("OCCwrapCSharp")] public static extern void delete_BRepPrim_Builder(HandleRef jarg1);
+  [DllImport("OCCwrapCSharp")] public static extern void delete_BRepPrim_Cone(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern void delete_BRepPrim_GWedge(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_BRepPrim_GWedge__SWIG_0(HandleRef jarg1, HandleRef jarg2, double jarg3, double jarg4, double jarg5);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_BRepPrim_GWedge__SWIG_1(HandleRef jarg1, HandleRef jarg2, double jarg3, double jarg4, double jarg5, double jarg6);
@@ -344,6 +370,8 @@ internal class OCCwrapCSharpPINVOKE {
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_BRepPrimAPI_MakeCone__SWIG_2(HandleRef jarg1, double jarg2, double jarg3, double jarg4);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_BRepPrimAPI_MakeCone__SWIG_3(HandleRef jarg1, double jarg2, double jarg3, double jarg4, double jarg5);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr BRepPrimAPI_MakeCone_Cone(HandleRef jarg1);
+  [DllImport("OCCwrapCSharp")] public static extern IntPtr BRepPrimAPI_MakeOneAxis_SWIGUpcast(IntPtr jarg1);
+  [DllImport("OCCwrapCSharp")] public static extern void delete_BRepPrimAPI_MakeOneAxis(HandleRef jarg1);
 
   // BRepSweep
   [DllImport("OCCwrapCSharp")] public static extern void delete_BRepSweep_Prism(HandleRef jarg1);
@@ -465,6 +493,10 @@ internal class OCCwrapCSharpPINVOKE {
   [DllImport("OCCwrapCSharp")] public static extern IntPtr Geom_Circle_get_type_descriptor();
   [DllImport("OCCwrapCSharp")] public static extern IntPtr Geom_Circle_DownCast(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr Geom_Circle_TypeOf();
+
+  // GeomAPI
+  [DllImport("OCCwrapCSharp")] public static extern void delete_GeomAPI_ProjectPointOnCurve(HandleRef jarg1);
+  [DllImport("OCCwrapCSharp")] public static extern void delete_GeomAPI_ProjectPointOnSurf(HandleRef jarg1);
 
   // IFSelect
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_IFSelect_WorkSession();
@@ -699,6 +731,9 @@ internal class OCCwrapCSharpPINVOKE {
   [DllImport("OCCwrapCSharp")] public static extern IntPtr IntTools_Context_get_type_descriptor();
   [DllImport("OCCwrapCSharp")] public static extern IntPtr IntTools_Context_DownCast(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr IntTools_Context_TypeOf();
+  [DllImport("OCCwrapCSharp")] public static extern void delete_IntTools_Curve(HandleRef jarg1);
+  [DllImport("OCCwrapCSharp")] public static extern void delete_IntTools_FClass2d(HandleRef jarg1);
+  [DllImport("OCCwrapCSharp")] public static extern void delete_IntTools_SurfaceRangeLocalizeData(HandleRef jarg1);
 
   // Interface
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_Interface_Check__SWIG_0();
@@ -852,6 +887,7 @@ internal class OCCwrapCSharpPINVOKE {
   [DllImport("OCCwrapCSharp")] public static extern IntPtr Law_Constant_get_type_descriptor();
   [DllImport("OCCwrapCSharp")] public static extern IntPtr Law_Constant_DownCast(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr Law_Constant_TypeOf();
+  [DllImport("OCCwrapCSharp")] public static extern void delete_Law_Laws(HandleRef jarg1);
 
   // MMgt
   [DllImport("OCCwrapCSharp")] public static extern string MMgt_TShared_get_type_name();
@@ -928,6 +964,7 @@ internal class OCCwrapCSharpPINVOKE {
   [DllImport("OCCwrapCSharp")] public static extern double Message_ProgressScale_BaseToLocal(HandleRef jarg1, double jarg2);
 
   // Plate
+  [DllImport("OCCwrapCSharp")] public static extern void delete_Plate_Array1OfPinpointConstraint(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_Plate_HArray1OfPinpointConstraint__SWIG_0(int jarg1, int jarg2, HandleRef jarg3);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_Plate_HArray1OfPinpointConstraint__SWIG_1(int jarg1, int jarg2);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_Plate_HArray1OfPinpointConstraint__SWIG_2(HandleRef jarg1);
@@ -953,6 +990,8 @@ internal class OCCwrapCSharpPINVOKE {
   [DllImport("OCCwrapCSharp")] public static extern void Plate_LinearScalarConstraint_SetPPC(HandleRef jarg1, int jarg2, HandleRef jarg3);
   [DllImport("OCCwrapCSharp")] public static extern void Plate_LinearScalarConstraint_SetCoeff(HandleRef jarg1, int jarg2, int jarg3, HandleRef jarg4);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr Plate_LinearScalarConstraint_MakeCopy(HandleRef jarg1);
+  [DllImport("OCCwrapCSharp")] public static extern void delete_Plate_PinpointConstraint(HandleRef jarg1);
+  [DllImport("OCCwrapCSharp")] public static extern IntPtr Plate_PinpointConstraint_MakeCopy(HandleRef jarg1);
 
   // Poly
   [DllImport("OCCwrapCSharp")] public static extern void delete_Poly_Array1OfTriangle(HandleRef jarg1);
@@ -4101,6 +4140,7 @@ internal class OCCwrapCSharpPINVOKE {
   [DllImport("OCCwrapCSharp")] public static extern IntPtr TDF_AttributeList_InsertAfter__SWIG_0(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
   [DllImport("OCCwrapCSharp")] public static extern void TDF_AttributeList_InsertAfter__SWIG_1(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
   [DllImport("OCCwrapCSharp")] public static extern void TDF_AttributeList_Reverse(HandleRef jarg1);
+  [DllImport("OCCwrapCSharp")] public static extern void delete_TDF_AttributeList_Iterator(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern void delete_TDF_IDList(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_TDF_IDList__SWIG_0(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_TDF_IDList__SWIG_1();
@@ -4122,6 +4162,7 @@ internal class OCCwrapCSharpPINVOKE {
   [DllImport("OCCwrapCSharp")] public static extern IntPtr TDF_IDList_InsertAfter__SWIG_0(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
   [DllImport("OCCwrapCSharp")] public static extern void TDF_IDList_InsertAfter__SWIG_1(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
   [DllImport("OCCwrapCSharp")] public static extern void TDF_IDList_Reverse(HandleRef jarg1);
+  [DllImport("OCCwrapCSharp")] public static extern void delete_TDF_IDList_Iterator(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern void delete_TDF_Label(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_TDF_Label();
   [DllImport("OCCwrapCSharp")] public static extern void TDF_Label_Nullify(HandleRef jarg1);
@@ -4195,6 +4236,9 @@ internal class OCCwrapCSharpPINVOKE {
   [DllImport("OCCwrapCSharp")] public static extern IntPtr TShort_HArray1OfShortReal_DownCast(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr TShort_HArray1OfShortReal_TypeOf();
 
+  // TopLoc
+  [DllImport("OCCwrapCSharp")] public static extern void delete_TopLoc_Location(HandleRef jarg1);
+
   // TopTools
   [DllImport("OCCwrapCSharp")] public static extern void delete_TopTools_ListOfShape(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_TopTools_ListOfShape__SWIG_0(HandleRef jarg1);
@@ -4228,9 +4272,15 @@ internal class OCCwrapCSharpPINVOKE {
   [DllImport("OCCwrapCSharp")] public static extern IntPtr TopTools_SequenceOfShape_Iterator_ChangeValue(HandleRef jarg1);
 
   // TopoDS
+  [DllImport("OCCwrapCSharp")] public static extern void delete_TopoDS_Edge(HandleRef jarg1);
+  [DllImport("OCCwrapCSharp")] public static extern void delete_TopoDS_Face(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern void delete_TopoDS_Shape(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_TopoDS_Shape();
   [DllImport("OCCwrapCSharp")] public static extern IntPtr TopoDS_Shape_MakeCopy(HandleRef jarg1);
+  [DllImport("OCCwrapCSharp")] public static extern void delete_TopoDS_Shell(HandleRef jarg1);
+  [DllImport("OCCwrapCSharp")] public static extern void delete_TopoDS_Solid(HandleRef jarg1);
+  [DllImport("OCCwrapCSharp")] public static extern void delete_TopoDS_Vertex(HandleRef jarg1);
+  [DllImport("OCCwrapCSharp")] public static extern void delete_TopoDS_Wire(HandleRef jarg1);
 
   // Transfer
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_Transfer_TransientProcess__SWIG_0(int jarg1);
@@ -4284,6 +4334,13 @@ internal class OCCwrapCSharpPINVOKE {
   [DllImport("OCCwrapCSharp")] public static extern IntPtr Units_Dimensions_TypeOf();
 
   // gp
+  [DllImport("OCCwrapCSharp")] public static extern void delete_gp_Ax2(HandleRef jarg1);
+  [DllImport("OCCwrapCSharp")] public static extern IntPtr new_gp_Ax2(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
+  [DllImport("OCCwrapCSharp")] public static extern void delete_gp_Circ(HandleRef jarg1);
+  [DllImport("OCCwrapCSharp")] public static extern void delete_gp_Dir(HandleRef jarg1);
+  [DllImport("OCCwrapCSharp")] public static extern IntPtr new_gp_Dir(double jarg1, double jarg2, double jarg3);
+  [DllImport("OCCwrapCSharp")] public static extern void delete_gp_Lin(HandleRef jarg1);
+  [DllImport("OCCwrapCSharp")] public static extern void delete_gp_Pln(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern void delete_gp_Pnt(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_gp_Pnt(double jarg1, double jarg2, double jarg3);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr gp_Pnt_MakeCopy(HandleRef jarg1);

@@ -1,0 +1,47 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace BOPDS {
+
+/// <summary>
+/// Wraps a native list of pave blocks.
+/// </summary>
+public class BOPDS_ListOfPaveBlock : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  protected Object swigParent;
+
+  internal BOPDS_ListOfPaveBlock(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  internal BOPDS_ListOfPaveBlock(IntPtr cPtr, bool cMemoryOwn, Object Parent) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+    if (!cMemoryOwn) swigParent = Parent;
+  }
+
+  internal static HandleRef getCPtr(BOPDS_ListOfPaveBlock obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  ~BOPDS_ListOfPaveBlock() {
+    Dispose();
+  }
+
+  public virtual void Dispose() {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          SWIG.OCCwrapCSharpPINVOKE.delete_BOPDS_ListOfPaveBlock(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      GC.SuppressFinalize(this);
+    }
+  }
+
+}
+} // namespace BOPDS
