@@ -39,6 +39,10 @@ public class ModellingTests {
     return Ptr(Standard_Transient.getCPtr(handle));
   }
 
+  static object Parent(object view) {
+    return view.GetType().GetField("swigParent", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(view);
+  }
+
   static gp_Ax2 Axes() {
     return new gp_Ax2(new gp_Pnt(0, 0, 0), new gp_Dir(0, 0, 1), new gp_Dir(1, 0, 0));
   }
@@ -59,6 +63,8 @@ public class ModellingTests {
       $"Geom_BezierSurface_SetPole__SWIG_1({s}, 2, 3, {Ptr(gp_Pnt.getCPtr(pole))}, 0.5)",
       $"Geom_BezierSurface_Resolution({s}, 0.01, 7, 8)",
     }, Take());
+    Assert.Same(surface, Parent(surface.Poles()));
+    Assert.Same(surface, Parent(surface.Weights()));
   }
 
   [Fact]
@@ -174,6 +180,9 @@ public class ModellingTests {
     Assert.Equal($"IntTools_Context_ProjectPointOnEdge({c}, {Ptr(gp_Pnt.getCPtr(point))}, {Ptr(TopoDS_Edge.getCPtr(edge))}, 0.25)", record[0]);
     Assert.StartsWith($"IntTools_Context_StatePointFace({c}, {Ptr(TopoDS_Face.getCPtr(face))}, 0x", record[2]);
     Assert.Equal($"IntTools_Context_SetPOnSProjectionTolerance({c}, 1e-06)", record[3]);
+    Assert.Same(context, Parent(context.FClass2d(face)));
+    Assert.Same(context, Parent(context.SurfaceData(face)));
+    Assert.Same(context, Parent(context.ProjPS(face)));
   }
 
   [Fact]
@@ -196,6 +205,8 @@ public class ModellingTests {
       "new_BOPDS_CommonBlock__SWIG_0()",
       $"BOPDS_CommonBlock_AddPaveBlock({P(common)}, {b})",
     }, Take());
+    Assert.Same(common, Parent(common.PaveBlocks()));
+    Assert.Same(common, Parent(common.Faces()));
   }
 
   [Fact]

@@ -60,9 +60,8 @@ public class BOPDS_CommonBlock : MMgt.MMgt_TShared {
   }
 
   public BOPDS_ListOfPaveBlock PaveBlocks() {
-    // Non-owning, and unlike Faces it passes no parent, so nothing keeps this block reachable
-    // while the list is in use.
-    BOPDS_ListOfPaveBlock ret = new BOPDS_ListOfPaveBlock(OCCwrapCSharpPINVOKE.BOPDS_CommonBlock_PaveBlocks(swigCPtr), false);
+    // Non-owning, and like Faces it keeps this block as parent while the list is in use.
+    BOPDS_ListOfPaveBlock ret = new BOPDS_ListOfPaveBlock(OCCwrapCSharpPINVOKE.BOPDS_CommonBlock_PaveBlocks(swigCPtr), false, this);
     return ret;
   }
 

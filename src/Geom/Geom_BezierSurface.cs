@@ -254,9 +254,9 @@ private void ensureTransientInheritance()
     // A zero pointer means the native side has no weight table, as for a non-rational surface. It
     // is returned as null, so callers must check before use.
     global::System.IntPtr cPtr = SWIG.OCCwrapCSharpPINVOKE.Geom_BezierSurface_Weights__SWIG_1(swigCPtr);
-    // Created without ownership, like the pole table, so the surface keeps control of the native
-    // weights.
-    TColStd.TColStd_Array2OfReal ret = (cPtr == global::System.IntPtr.Zero) ? null : new TColStd.TColStd_Array2OfReal(cPtr, false);
+    // Created without ownership and with this surface as parent, like the pole table, so the
+    // surface keeps control of the native weights.
+    TColStd.TColStd_Array2OfReal ret = (cPtr == global::System.IntPtr.Zero) ? null : new TColStd.TColStd_Array2OfReal(cPtr, false, this);
     return ret;
   }
 

@@ -40,11 +40,11 @@ namespace IntTools {
     }
 
     /// <summary>
-    /// Cached classifier owned by the context; the wrapper is created without ownership, so it must
-    /// not be used after the context is disposed.
+    /// Cached classifier owned by the context; the wrapper is created without ownership and keeps
+    /// the context as parent, and it must not be used after the context is disposed.
     /// </summary>
     public IntTools_FClass2d FClass2d(TopoDS_Face aF) {
-      IntTools_FClass2d ret = new IntTools_FClass2d(OCCwrapCSharpPINVOKE.IntTools_Context_FClass2d(swigCPtr, TopoDS_Face.getCPtr(aF)), false);
+      IntTools_FClass2d ret = new IntTools_FClass2d(OCCwrapCSharpPINVOKE.IntTools_Context_FClass2d(swigCPtr, TopoDS_Face.getCPtr(aF)), false, this);
       if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }
@@ -77,11 +77,10 @@ namespace IntTools {
     }
 
     /// <summary>
-    /// Not owned, and unlike the projectors it keeps no reference to this context, so the context
-    /// must be kept alive for as long as the data is used.
+    /// Not owned; like the projectors it keeps this context as parent while the data is used.
     /// </summary>
     public IntTools_SurfaceRangeLocalizeData SurfaceData(TopoDS_Face aF) {
-      IntTools_SurfaceRangeLocalizeData ret = new IntTools_SurfaceRangeLocalizeData(OCCwrapCSharpPINVOKE.IntTools_Context_SurfaceData(swigCPtr, TopoDS_Face.getCPtr(aF)), false);
+      IntTools_SurfaceRangeLocalizeData ret = new IntTools_SurfaceRangeLocalizeData(OCCwrapCSharpPINVOKE.IntTools_Context_SurfaceData(swigCPtr, TopoDS_Face.getCPtr(aF)), false, this);
       if (OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
       return ret;
     }

@@ -610,6 +610,7 @@ internal class OCCwrapCSharpPINVOKE {
   [DllImport("OCCwrapCSharp")] public static extern IntPtr IFSelect_WorkSession_TypeOf();
 
   // IGESData
+  [DllImport("OCCwrapCSharp")] public static extern void delete_IGESData_GlobalSection(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_IGESData_IGESModel();
   [DllImport("OCCwrapCSharp")] public static extern void IGESData_IGESModel_DumpHeader__SWIG_0(HandleRef jarg1, HandleRef jarg2, int jarg3);
   [DllImport("OCCwrapCSharp")] public static extern void IGESData_IGESModel_DumpHeader__SWIG_1(HandleRef jarg1, HandleRef jarg2);
@@ -799,6 +800,9 @@ internal class OCCwrapCSharpPINVOKE {
   [DllImport("OCCwrapCSharp")] public static extern IntPtr Interface_Check_get_type_descriptor();
   [DllImport("OCCwrapCSharp")] public static extern IntPtr Interface_Check_DownCast(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr Interface_Check_TypeOf();
+  [DllImport("OCCwrapCSharp")] public static extern void delete_Interface_CheckIterator(HandleRef jarg1);
+  [DllImport("OCCwrapCSharp")] public static extern void delete_Interface_EntityIterator(HandleRef jarg1);
+  [DllImport("OCCwrapCSharp")] public static extern void delete_Interface_Graph(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern void Interface_InterfaceModel_Destroy(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern bool Interface_InterfaceModel_DispatchStatus(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern void Interface_InterfaceModel_Clear(HandleRef jarg1);
@@ -1819,6 +1823,7 @@ internal class OCCwrapCSharpPINVOKE {
   [DllImport("OCCwrapCSharp")] public static extern IntPtr StepData_SelectMember_get_type_descriptor();
   [DllImport("OCCwrapCSharp")] public static extern IntPtr StepData_SelectMember_DownCast(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr StepData_SelectMember_TypeOf();
+  [DllImport("OCCwrapCSharp")] public static extern void delete_StepData_SelectType(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_StepData_StepModel();
   [DllImport("OCCwrapCSharp")] public static extern IntPtr StepData_StepModel_Entity(HandleRef jarg1, int jarg2);
   [DllImport("OCCwrapCSharp")] public static extern bool StepData_StepModel_HasHeaderEntity(HandleRef jarg1, HandleRef jarg2);
@@ -2322,6 +2327,7 @@ internal class OCCwrapCSharpPINVOKE {
   [DllImport("OCCwrapCSharp")] public static extern IntPtr StepGeom_SphericalSurface_get_type_descriptor();
   [DllImport("OCCwrapCSharp")] public static extern IntPtr StepGeom_SphericalSurface_DownCast(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr StepGeom_SphericalSurface_TypeOf();
+  [DllImport("OCCwrapCSharp")] public static extern void delete_StepGeom_SurfaceBoundary(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_StepGeom_SurfaceCurve();
   [DllImport("OCCwrapCSharp")] public static extern void StepGeom_SurfaceCurve_Init(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3, HandleRef jarg4, int jarg5);
   [DllImport("OCCwrapCSharp")] public static extern void StepGeom_SurfaceCurve_SetCurve3d(HandleRef jarg1, HandleRef jarg2);
@@ -2616,6 +2622,7 @@ internal class OCCwrapCSharpPINVOKE {
   [DllImport("OCCwrapCSharp")] public static extern IntPtr StepShape_Array1OfOrientedEdge_Value(HandleRef jarg1, int jarg2);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr StepShape_Array1OfOrientedEdge_ChangeValue(HandleRef jarg1, int jarg2);
   [DllImport("OCCwrapCSharp")] public static extern void StepShape_Array1OfOrientedEdge_SetValue(HandleRef jarg1, int jarg2, HandleRef jarg3);
+  [DllImport("OCCwrapCSharp")] public static extern void delete_StepShape_Array1OfShell(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_StepShape_BrepWithVoids();
   [DllImport("OCCwrapCSharp")] public static extern void StepShape_BrepWithVoids_Init(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3, HandleRef jarg4);
   [DllImport("OCCwrapCSharp")] public static extern void StepShape_BrepWithVoids_SetVoids(HandleRef jarg1, HandleRef jarg2);
@@ -2759,6 +2766,7 @@ internal class OCCwrapCSharpPINVOKE {
   [DllImport("OCCwrapCSharp")] public static extern void StepShape_HArray1OfFace_SetValue(HandleRef jarg1, int jarg2, HandleRef jarg3);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr StepShape_HArray1OfFace_DownCast(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr StepShape_HArray1OfFace_TypeOf();
+  [DllImport("OCCwrapCSharp")] public static extern IntPtr new_StepShape_HArray1OfFaceBound(int jarg1, int jarg2);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_StepShape_HArray1OfGeometricSetSelect__SWIG_0(int jarg1, int jarg2, HandleRef jarg3);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_StepShape_HArray1OfGeometricSetSelect__SWIG_1(int jarg1, int jarg2);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_StepShape_HArray1OfGeometricSetSelect__SWIG_2(HandleRef jarg1);
@@ -2773,6 +2781,7 @@ internal class OCCwrapCSharpPINVOKE {
   [DllImport("OCCwrapCSharp")] public static extern void StepShape_HArray1OfGeometricSetSelect_SetValue(HandleRef jarg1, int jarg2, HandleRef jarg3);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr StepShape_HArray1OfGeometricSetSelect_DownCast(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr StepShape_HArray1OfGeometricSetSelect_TypeOf();
+  [DllImport("OCCwrapCSharp")] public static extern IntPtr new_StepShape_HArray1OfOrientedClosedShell(int jarg1, int jarg2);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_StepShape_HArray1OfOrientedEdge__SWIG_0(int jarg1, int jarg2, HandleRef jarg3);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_StepShape_HArray1OfOrientedEdge__SWIG_1(int jarg1, int jarg2);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_StepShape_HArray1OfOrientedEdge__SWIG_2(HandleRef jarg1);
@@ -2860,6 +2869,7 @@ internal class OCCwrapCSharpPINVOKE {
   [DllImport("OCCwrapCSharp")] public static extern IntPtr StepShape_PolyLoop_get_type_descriptor();
   [DllImport("OCCwrapCSharp")] public static extern IntPtr StepShape_PolyLoop_DownCast(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr StepShape_PolyLoop_TypeOf();
+  [DllImport("OCCwrapCSharp")] public static extern void delete_StepShape_Shell(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_StepShape_ShellBasedSurfaceModel();
   [DllImport("OCCwrapCSharp")] public static extern void StepShape_ShellBasedSurfaceModel_Init(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
   [DllImport("OCCwrapCSharp")] public static extern void StepShape_ShellBasedSurfaceModel_SetSbsmBoundary(HandleRef jarg1, HandleRef jarg2);
@@ -2890,6 +2900,8 @@ internal class OCCwrapCSharpPINVOKE {
   [DllImport("OCCwrapCSharp")] public static extern IntPtr StepShape_VertexLoop_TypeOf();
 
   // StepToTopoDS
+  [DllImport("OCCwrapCSharp")] public static extern void delete_StepToTopoDS_DataMapOfRI(HandleRef jarg1);
+  [DllImport("OCCwrapCSharp")] public static extern void delete_StepToTopoDS_DataMapOfRINames(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern void delete_StepToTopoDS_NMTool(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_StepToTopoDS_NMTool__SWIG_0();
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_StepToTopoDS_NMTool__SWIG_1(HandleRef jarg1, HandleRef jarg2);
@@ -2920,6 +2932,8 @@ internal class OCCwrapCSharpPINVOKE {
   [DllImport("OCCwrapCSharp")] public static extern void StepToTopoDS_Root_SetPrecision(HandleRef jarg1, double jarg2);
   [DllImport("OCCwrapCSharp")] public static extern double StepToTopoDS_Root_MaxTol(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern void StepToTopoDS_Root_SetMaxTol(HandleRef jarg1, double jarg2);
+  [DllImport("OCCwrapCSharp")] public static extern void delete_StepToTopoDS_Tool(HandleRef jarg1);
+  [DllImport("OCCwrapCSharp")] public static extern IntPtr new_StepToTopoDS_Tool();
   [DllImport("OCCwrapCSharp")] public static extern IntPtr StepToTopoDS_TranslateCompositeCurve_SWIGUpcast(IntPtr jarg1);
   [DllImport("OCCwrapCSharp")] public static extern void delete_StepToTopoDS_TranslateCompositeCurve(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_StepToTopoDS_TranslateCompositeCurve__SWIG_0();

@@ -1,0 +1,47 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace IGESData {
+
+/// <summary>
+/// Wraps the native global section of an IGES model: its header data.
+/// </summary>
+public class IGESData_GlobalSection : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  protected Object swigParent;
+
+  internal IGESData_GlobalSection(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  internal IGESData_GlobalSection(IntPtr cPtr, bool cMemoryOwn, Object Parent) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+    if (!cMemoryOwn) swigParent = Parent;
+  }
+
+  internal static HandleRef getCPtr(IGESData_GlobalSection obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  ~IGESData_GlobalSection() {
+    Dispose();
+  }
+
+  public virtual void Dispose() {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          SWIG.OCCwrapCSharpPINVOKE.delete_IGESData_GlobalSection(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      GC.SuppressFinalize(this);
+    }
+  }
+
+}
+} // namespace IGESData

@@ -1,0 +1,47 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace Interface {
+
+/// <summary>
+/// Wraps the native graph of the references between the entities of a model.
+/// </summary>
+public class Interface_Graph : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  protected Object swigParent;
+
+  internal Interface_Graph(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  internal Interface_Graph(IntPtr cPtr, bool cMemoryOwn, Object Parent) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+    if (!cMemoryOwn) swigParent = Parent;
+  }
+
+  internal static HandleRef getCPtr(Interface_Graph obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  ~Interface_Graph() {
+    Dispose();
+  }
+
+  public virtual void Dispose() {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          SWIG.OCCwrapCSharpPINVOKE.delete_Interface_Graph(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      GC.SuppressFinalize(this);
+    }
+  }
+
+}
+} // namespace Interface

@@ -1,0 +1,20 @@
+namespace Interface {
+
+/// <summary>
+/// The kind of a parameter value; the order matches the native enum.
+/// </summary>
+public enum Interface_ParamType {
+  Interface_ParamMisc,
+  Interface_ParamInteger,
+  Interface_ParamReal,
+  Interface_ParamIdent,
+  Interface_ParamVoid,
+  Interface_ParamText,
+  Interface_ParamEnum,
+  Interface_ParamLogical,
+  Interface_ParamSub,
+  Interface_ParamHexa,
+  Interface_ParamBinary
+}
+
+}

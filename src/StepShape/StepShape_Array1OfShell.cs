@@ -1,0 +1,47 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace StepShape {
+
+/// <summary>
+/// Wraps a native one-dimensional array of STEP shells with inclusive bounds.
+/// </summary>
+public class StepShape_Array1OfShell : IDisposable {
+  private HandleRef swigCPtr;
+  protected bool swigCMemOwn;
+  protected Object swigParent;
+
+  internal StepShape_Array1OfShell(IntPtr cPtr, bool cMemoryOwn) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+  }
+
+  internal StepShape_Array1OfShell(IntPtr cPtr, bool cMemoryOwn, Object Parent) {
+    swigCMemOwn = cMemoryOwn;
+    swigCPtr = new HandleRef(this, cPtr);
+    if (!cMemoryOwn) swigParent = Parent;
+  }
+
+  internal static HandleRef getCPtr(StepShape_Array1OfShell obj) {
+    return (obj == null) ? new HandleRef(null, IntPtr.Zero) : obj.swigCPtr;
+  }
+
+  ~StepShape_Array1OfShell() {
+    Dispose();
+  }
+
+  public virtual void Dispose() {
+    lock(this) {
+      if (swigCPtr.Handle != IntPtr.Zero) {
+        if (swigCMemOwn) {
+          swigCMemOwn = false;
+          SWIG.OCCwrapCSharpPINVOKE.delete_StepShape_Array1OfShell(swigCPtr);
+        }
+        swigCPtr = new HandleRef(null, IntPtr.Zero);
+      }
+      GC.SuppressFinalize(this);
+    }
+  }
+
+}
+} // namespace StepShape
