@@ -1231,6 +1231,7 @@ internal class OCCwrapCSharpPINVOKE {
   [DllImport("OCCwrapCSharp")] public static extern void ShapeAnalysis_HSequenceOfFreeBounds_SetValue(HandleRef jarg1, int jarg2, HandleRef jarg3);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr ShapeAnalysis_HSequenceOfFreeBounds_DownCast(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr ShapeAnalysis_HSequenceOfFreeBounds_TypeOf();
+  [DllImport("OCCwrapCSharp")] public static extern void delete_ShapeAnalysis_SequenceOfFreeBounds(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern void delete_ShapeAnalysis_ShapeTolerance(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_ShapeAnalysis_ShapeTolerance();
   [DllImport("OCCwrapCSharp")] public static extern double ShapeAnalysis_ShapeTolerance_Tolerance__SWIG_0(HandleRef jarg1, HandleRef jarg2, int jarg3, int jarg4);
@@ -1417,6 +1418,8 @@ internal class OCCwrapCSharpPINVOKE {
   [DllImport("OCCwrapCSharp")] public static extern IntPtr ShapeExtend_CompositeSurface_get_type_descriptor();
   [DllImport("OCCwrapCSharp")] public static extern IntPtr ShapeExtend_CompositeSurface_DownCast(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr ShapeExtend_CompositeSurface_TypeOf();
+  [DllImport("OCCwrapCSharp")] public static extern void delete_ShapeExtend_DataMapOfShapeListOfMsg(HandleRef jarg1);
+  [DllImport("OCCwrapCSharp")] public static extern void delete_ShapeExtend_DataMapOfTransientListOfMsg(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_ShapeExtend_MsgRegistrator();
   [DllImport("OCCwrapCSharp")] public static extern void ShapeExtend_MsgRegistrator_Send__SWIG_0(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3, int jarg4);
   [DllImport("OCCwrapCSharp")] public static extern void ShapeExtend_MsgRegistrator_Send__SWIG_1(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3, int jarg4);
@@ -1619,6 +1622,9 @@ internal class OCCwrapCSharpPINVOKE {
   [DllImport("OCCwrapCSharp")] public static extern bool ShapeUpgrade_ShapeConvertToBezier_GetBSplineMode(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern bool ShapeUpgrade_ShapeConvertToBezier_Perform__SWIG_0(HandleRef jarg1, bool jarg2);
   [DllImport("OCCwrapCSharp")] public static extern bool ShapeUpgrade_ShapeConvertToBezier_Perform__SWIG_1(HandleRef jarg1);
+  [DllImport("OCCwrapCSharp")] public static extern void delete_ShapeUpgrade_ShapeDivide(HandleRef jarg1);
+  [DllImport("OCCwrapCSharp")] public static extern bool ShapeUpgrade_ShapeDivide_Perform__SWIG_0(HandleRef jarg1, bool jarg2);
+  [DllImport("OCCwrapCSharp")] public static extern bool ShapeUpgrade_ShapeDivide_Perform__SWIG_1(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr ShapeUpgrade_ShapeDivideAngle_SWIGUpcast(IntPtr jarg1);
   [DllImport("OCCwrapCSharp")] public static extern void delete_ShapeUpgrade_ShapeDivideAngle(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_ShapeUpgrade_ShapeDivideAngle__SWIG_0(double jarg1);
@@ -1651,6 +1657,8 @@ internal class OCCwrapCSharpPINVOKE {
   [DllImport("OCCwrapCSharp")] public static extern IntPtr ShapeUpgrade_SplitCurve3dContinuity_get_type_descriptor();
   [DllImport("OCCwrapCSharp")] public static extern IntPtr ShapeUpgrade_SplitCurve3dContinuity_DownCast(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr ShapeUpgrade_SplitCurve3dContinuity_TypeOf();
+  [DllImport("OCCwrapCSharp")] public static extern void ShapeUpgrade_SplitSurface_Compute__SWIG_0(HandleRef jarg1, bool jarg2);
+  [DllImport("OCCwrapCSharp")] public static extern void ShapeUpgrade_SplitSurface_Compute__SWIG_1(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_ShapeUpgrade_SplitSurfaceAngle(double jarg1);
   [DllImport("OCCwrapCSharp")] public static extern void ShapeUpgrade_SplitSurfaceAngle_SetMaxAngle(HandleRef jarg1, double jarg2);
   [DllImport("OCCwrapCSharp")] public static extern double ShapeUpgrade_SplitSurfaceAngle_MaxAngle(HandleRef jarg1);
@@ -4254,6 +4262,7 @@ internal class OCCwrapCSharpPINVOKE {
   [DllImport("OCCwrapCSharp")] public static extern void delete_TopLoc_Location(HandleRef jarg1);
 
   // TopTools
+  [DllImport("OCCwrapCSharp")] public static extern void delete_TopTools_DataMapOfShapeShape(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern void delete_TopTools_ListOfShape(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_TopTools_ListOfShape__SWIG_0(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_TopTools_ListOfShape__SWIG_1();
@@ -4286,6 +4295,7 @@ internal class OCCwrapCSharpPINVOKE {
   [DllImport("OCCwrapCSharp")] public static extern IntPtr TopTools_SequenceOfShape_Iterator_ChangeValue(HandleRef jarg1);
 
   // TopoDS
+  [DllImport("OCCwrapCSharp")] public static extern void delete_TopoDS_Compound(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern void delete_TopoDS_Edge(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern void delete_TopoDS_Face(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern void delete_TopoDS_Shape(HandleRef jarg1);
@@ -4361,6 +4371,7 @@ internal class OCCwrapCSharpPINVOKE {
   [DllImport("OCCwrapCSharp")] public static extern void delete_gp_Pnt2d(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_gp_Pnt2d(double jarg1, double jarg2);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr gp_Pnt2d_MakeCopy(HandleRef jarg1);
+  [DllImport("OCCwrapCSharp")] public static extern void delete_gp_Trsf2d(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern void delete_gp_Vec(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_gp_Vec(double jarg1, double jarg2, double jarg3);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr gp_Vec_MakeCopy(HandleRef jarg1);

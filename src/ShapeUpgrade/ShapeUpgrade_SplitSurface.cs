@@ -1,0 +1,23 @@
+using System;
+
+namespace ShapeUpgrade {
+/// <summary>
+/// Handle over the native base of the surface splitters; the angle and area splitters derive from it and override Compute.
+/// </summary>
+public class ShapeUpgrade_SplitSurface : MMgt.MMgt_TShared {
+  internal ShapeUpgrade_SplitSurface(IntPtr cPtr, bool cMemoryOwn) : base(cPtr, cMemoryOwn) {
+  }
+
+  protected override void disposeUnused() {
+  }
+
+  public virtual void Compute(bool Segment) {
+    SWIG.OCCwrapCSharpPINVOKE.ShapeUpgrade_SplitSurface_Compute__SWIG_0(swigCPtr, Segment);
+  }
+
+  public virtual void Compute() {
+    SWIG.OCCwrapCSharpPINVOKE.ShapeUpgrade_SplitSurface_Compute__SWIG_1(swigCPtr);
+  }
+
+}
+}

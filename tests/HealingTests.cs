@@ -1,0 +1,293 @@
+using System;
+using BRepPrim;
+using BRepPrimAPI;
+using BRepTools;
+using gp;
+using Message;
+using Standard;
+using ShapeAnalysis;
+using ShapeCustom;
+using ShapeExtend;
+using ShapeFix;
+using ShapeUpgrade;
+using TColGeom;
+using TColStd;
+using TopAbs;
+using TopoDS;
+using TopTools;
+using Xunit;
+using static OCCwrap.Tests.Native;
+
+namespace OCCwrap.Tests {
+
+/// <summary>Group 5: shape healing.</summary>
+public class HealingTests {
+  readonly TopoDS_Shape shape;
+  readonly BRepPrim_Wedge wedge;
+
+  public HealingTests() {
+    shape = new BRepPrimAPI_MakeCone(2, 1, 3).Shape();
+    wedge = new BRepPrim_Wedge(new gp_Ax2(new gp_Pnt(0, 0, 0), new gp_Dir(0, 0, 1), new gp_Dir(1, 0, 0)), 1, 1, 1);
+    Take();
+  }
+
+  static string P(Standard_Transient handle) {
+    return Ptr(Standard_Transient.getCPtr(handle));
+  }
+
+  string S() {
+    return Ptr(TopoDS_Shape.getCPtr(shape));
+  }
+
+  [Fact]
+  public void FreeBoundsAndWireOrderAnalysis() {
+    var bounds = new ShapeAnalysis_FreeBounds(shape, 0.01);
+    bounds.GetClosedWires();
+    var order = new ShapeAnalysis_WireOrder(true, 1e-4);
+    var start = new gp_XYZ(0, 0, 0);
+    var end = new gp_XYZ(1, 0, 0);
+    order.Add(start, end);
+    order.Perform(false);
+    string b = Ptr(ShapeAnalysis_FreeBounds.getCPtr(bounds)), o = Ptr(ShapeAnalysis_WireOrder.getCPtr(order));
+    Assert.Equal(new[] {
+      $"new_ShapeAnalysis_FreeBounds__SWIG_3({S()}, 0.01)",
+      $"ShapeAnalysis_FreeBounds_GetClosedWires({b})",
+      "new_ShapeAnalysis_WireOrder__SWIG_1(true, 0.0001)",
+      "new_gp_XYZ(0, 0, 0)",
+      "new_gp_XYZ(1, 0, 0)",
+      $"ShapeAnalysis_WireOrder_Add__SWIG_0({o}, {Ptr(gp_XYZ.getCPtr(start))}, {Ptr(gp_XYZ.getCPtr(end))})",
+      $"ShapeAnalysis_WireOrder_Perform__SWIG_0({o}, false)",
+    }, Take());
+  }
+
+  [Fact]
+  public void ShapeToleranceAndParameterTransfer() {
+    var tolerance = new ShapeAnalysis_ShapeTolerance();
+    tolerance.Tolerance(shape, 1, TopAbs_ShapeEnum.TopAbs_EDGE);
+    tolerance.OverTolerance(shape, 0.5);
+    TopoDS_Edge edge = wedge.Edge(BRepPrim_Direction.BRepPrim_XMin, BRepPrim_Direction.BRepPrim_YMin);
+    TopoDS_Face face = wedge.Face(BRepPrim_Direction.BRepPrim_XMin);
+    Take();
+    var transfer = new ShapeAnalysis_TransferParameters(edge, face);
+    transfer.Perform(0.25, true);
+    string t = Ptr(ShapeAnalysis_ShapeTolerance.getCPtr(tolerance));
+    Assert.Equal(new[] {
+      $"new_ShapeAnalysis_TransferParameters__SWIG_1({Ptr(TopoDS_Edge.getCPtr(edge))}, {Ptr(TopoDS_Face.getCPtr(face))})",
+      $"ShapeAnalysis_TransferParameters_Perform__SWIG_1({P(transfer)}, 0.25, true)",
+    }, Take());
+    Assert.Equal(0, tolerance.Tolerance(shape, 0));
+    Assert.Equal(new[] { $"ShapeAnalysis_ShapeTolerance_Tolerance__SWIG_1({t}, {S()}, 0)" }, Take());
+  }
+
+  [Fact]
+  public void FixingAShapeAShellAndASolid() {
+    TopoDS_Shell shell = wedge.Shell();
+    Take();
+    var fix = new ShapeFix_Shape();
+    fix.Init(shape);
+    fix.Perform(null);
+    fix.FixWireTool();
+    var shellFix = new ShapeFix_Shell();
+    shellFix.Init(shell);
+    shellFix.Perform();
+    var solidFix = new ShapeFix_Solid();
+    solidFix.Status(ShapeExtend_Status.ShapeExtend_DONE2);
+    solidFix.SolidFromShell(shell);
+    string f = P(fix), sh = P(shellFix), so = P(solidFix), w = Ptr(TopoDS_Shell.getCPtr(shell));
+    Assert.Equal(new[] {
+      "new_ShapeFix_Shape__SWIG_0()",
+      $"ShapeFix_Shape_Init({f}, {S()})",
+      $"ShapeFix_Shape_Perform__SWIG_0({f}, null)",
+      $"ShapeFix_Shape_FixWireTool({f})",
+      "new_ShapeFix_Shell__SWIG_0()",
+      $"ShapeFix_Shell_Init({sh}, {w})",
+      $"ShapeFix_Shell_Perform__SWIG_1({sh})",
+      "new_ShapeFix_Solid__SWIG_0()",
+      $"ShapeFix_Solid_Status({so}, 2)",
+      $"ShapeFix_Solid_SolidFromShell({so}, {w})",
+    }, Take());
+  }
+
+  [Fact]
+  public void FixingFreeBoundsAndConnectingEdgesAndFaces() {
+    var freeBounds = new ShapeFix_FreeBounds(shape, 0.1, 0.2, true, false);
+    freeBounds.GetShape();
+    TopoDS_Edge e1 = wedge.Edge(BRepPrim_Direction.BRepPrim_XMin, BRepPrim_Direction.BRepPrim_YMin);
+    TopoDS_Edge e2 = wedge.Edge(BRepPrim_Direction.BRepPrim_XMin, BRepPrim_Direction.BRepPrim_ZMin);
+    TopoDS_Face f1 = wedge.Face(BRepPrim_Direction.BRepPrim_XMin);
+    TopoDS_Face f2 = wedge.Face(BRepPrim_Direction.BRepPrim_YMin);
+    string[] first = Take();
+    var edges = new ShapeFix_EdgeConnect();
+    edges.Add(e1, e2);
+    edges.Build();
+    var faces = new ShapeFix_FaceConnect();
+    faces.Add(f1, f2);
+    string e = Ptr(ShapeFix_EdgeConnect.getCPtr(edges)), f = Ptr(ShapeFix_FaceConnect.getCPtr(faces));
+    Assert.Equal($"new_ShapeFix_FreeBounds__SWIG_1({S()}, 0.1, 0.2, true, false)", first[0]);
+    Assert.Equal($"ShapeFix_FreeBounds_GetShape({Ptr(ShapeFix_FreeBounds.getCPtr(freeBounds))})", first[1]);
+    Assert.Equal(new[] {
+      "new_ShapeFix_EdgeConnect()",
+      $"ShapeFix_EdgeConnect_Add__SWIG_0({e}, {Ptr(TopoDS_Edge.getCPtr(e1))}, {Ptr(TopoDS_Edge.getCPtr(e2))})",
+      $"ShapeFix_EdgeConnect_Build({e})",
+      "new_ShapeFix_FaceConnect()",
+      $"ShapeFix_FaceConnect_Add({f}, {Ptr(TopoDS_Face.getCPtr(f1))}, {Ptr(TopoDS_Face.getCPtr(f2))})",
+    }, Take());
+  }
+
+  [Fact]
+  public void DividingAndConvertingShapes() {
+    var byAngle = new ShapeUpgrade_ShapeDivideAngle(0.5, shape);
+    ShapeUpgrade_ShapeDivide divider = byAngle;
+    divider.Perform();
+    var toBezier = new ShapeUpgrade_ShapeConvertToBezier(shape);
+    divider = toBezier;
+    divider.Perform(true);
+    var byArea = new ShapeUpgrade_ShapeDivideArea(shape);
+    var closedEdges = new ShapeUpgrade_ShapeDivideClosedEdges(shape);
+    string[] record = Take();
+    Assert.Equal($"new_ShapeUpgrade_ShapeDivideAngle__SWIG_1(0.5, {S()})", record[0]);
+    Assert.Equal($"ShapeUpgrade_ShapeDivide_Perform__SWIG_1({Ptr(ShapeUpgrade_ShapeDivide.getCPtr(byAngle))})", record[2]);
+    Assert.Equal($"new_ShapeUpgrade_ShapeConvertToBezier__SWIG_1({S()})", record[3]);
+    Assert.Equal($"ShapeUpgrade_ShapeConvertToBezier_Perform__SWIG_0({Ptr(ShapeUpgrade_ShapeConvertToBezier.getCPtr(toBezier))}, true)", record[5]);
+    Assert.Equal($"new_ShapeUpgrade_ShapeDivideArea__SWIG_1({S()})", record[6]);
+    Assert.Equal($"new_ShapeUpgrade_ShapeDivideClosedEdges({S()})", record[8]);
+    byArea.Dispose();
+    closedEdges.Dispose();
+    Assert.Equal(new[] {
+      $"delete_ShapeUpgrade_ShapeDivideArea({record[7][(record[7].IndexOf('(') + 1)..^1]})",
+      $"delete_ShapeUpgrade_ShapeDivideClosedEdges({record[9][(record[9].IndexOf('(') + 1)..^1]})",
+    }, Take());
+  }
+
+  [Fact]
+  public void RemovingInternalWiresAndLocations() {
+    var wires = new ShapeUpgrade_RemoveInternalWires(shape);
+    wires.Perform();
+    wires.Status(ShapeExtend_Status.ShapeExtend_FAIL1);
+    var locations = new ShapeUpgrade_RemoveLocations();
+    locations.SetRemoveLevel(TopAbs_ShapeEnum.TopAbs_SOLID);
+    locations.Remove(shape);
+    string w = P(wires), l = P(locations);
+    Assert.Equal(new[] {
+      $"new_ShapeUpgrade_RemoveInternalWires__SWIG_1({S()})",
+      $"ShapeUpgrade_RemoveInternalWires_Perform__SWIG_0({w})",
+      $"ShapeUpgrade_RemoveInternalWires_Status({w}, 10)",
+      "new_ShapeUpgrade_RemoveLocations()",
+      $"ShapeUpgrade_RemoveLocations_SetRemoveLevel({l}, 2)",
+      $"ShapeUpgrade_RemoveLocations_Remove({l}, {S()})",
+    }, Take());
+  }
+
+  [Fact]
+  public void SplittingCurvesAndSurfaces() {
+    var curves = new TColGeom_HArray1OfCurve(1, 1);
+    Geom.Geom_Curve curve = curves.Value(1);
+    Take();
+    var splitter = new ShapeUpgrade_SplitCurve3d();
+    splitter.Init(curve, 0, 2.5);
+    splitter.GetCurves();
+    ShapeUpgrade_SplitSurface surfaces = new ShapeUpgrade_SplitSurfaceArea();
+    surfaces.Compute(true);
+    surfaces = new ShapeUpgrade_SplitSurfaceAngle(0.75);
+    surfaces.Compute();
+    string s = P(splitter);
+    string[] record = Take();
+    Assert.Equal(new[] {
+      "new_ShapeUpgrade_SplitCurve3d()",
+      $"ShapeUpgrade_SplitCurve3d_Init__SWIG_1({s}, {P(curve)}, 0, 2.5)",
+      $"ShapeUpgrade_SplitCurve3d_GetCurves({s})",
+      "new_ShapeUpgrade_SplitSurfaceArea()",
+    }, record[..4]);
+    Assert.StartsWith("ShapeUpgrade_SplitSurfaceArea_Compute__SWIG_0(0x", record[4]);
+    Assert.EndsWith(", true)", record[4]);
+    Assert.Equal(new[] {
+      "new_ShapeUpgrade_SplitSurfaceAngle(0.75)",
+      $"ShapeUpgrade_SplitSurface_Compute__SWIG_1({P(surfaces)})",
+    }, record[5..]);
+  }
+
+  [Fact]
+  public void FixingSmallCurves() {
+    TopoDS_Edge edge = wedge.Edge(BRepPrim_Direction.BRepPrim_YMin, BRepPrim_Direction.BRepPrim_ZMin);
+    TopoDS_Face face = wedge.Face(BRepPrim_Direction.BRepPrim_ZMin);
+    Take();
+    var fix = new ShapeUpgrade_FixSmallCurves();
+    fix.Init(edge, face);
+    var split = new ShapeUpgrade_SplitCurve3d();
+    fix.SetSplitCurve3dTool(split);
+    double first = 0, last = 1;
+    fix.Approx(null, null, null, ref first, ref last);
+    string f = P(fix);
+    Assert.Equal(new[] {
+      "new_ShapeUpgrade_FixSmallCurves()",
+      $"ShapeUpgrade_FixSmallCurves_Init({f}, {Ptr(TopoDS_Edge.getCPtr(edge))}, {Ptr(TopoDS_Face.getCPtr(face))})",
+      "new_ShapeUpgrade_SplitCurve3d()",
+      $"ShapeUpgrade_FixSmallCurves_SetSplitCurve3dTool({f}, {P(split)})",
+      $"ShapeUpgrade_FixSmallCurves_Approx({f}, null, null, null, 0, 1)",
+    }, Take());
+  }
+
+  [Fact]
+  public void RestrictionRevolutionDirectModificationAndSweptToElementary() {
+    var restriction = new ShapeCustom_BSplineRestriction();
+    restriction.SetTol3d(1e-3);
+    var registrator = new ShapeExtend_BasicMsgRegistrator();
+    var msg = new Message_Msg();
+    ShapeCustom_Modification[] modifications = {
+      new ShapeCustom_ConvertToRevolution(), new ShapeCustom_DirectModification(), new ShapeCustom_SweptToElementary(),
+    };
+    string[] record = Take();
+    Assert.Equal(new[] {
+      "new_ShapeCustom_BSplineRestriction__SWIG_0()",
+      $"ShapeCustom_BSplineRestriction_SetTol3d({P(restriction)}, 0.001)",
+    }, record[..2]);
+    foreach (ShapeCustom_Modification modification in modifications) {
+      modification.SetMsgRegistrator(registrator);
+      modification.SendMsg(shape, msg, Message_Gravity.Message_Warning);
+      string m = P(modification);
+      Assert.Equal(new[] {
+        $"ShapeCustom_Modification_SetMsgRegistrator({m}, {P(registrator)})",
+        $"ShapeCustom_Modification_SendMsg__SWIG_0({m}, {S()}, {Ptr(Message_Msg.getCPtr(msg))}, 2)",
+      }, Take());
+    }
+  }
+
+  [Fact]
+  public void CompositeSurfaces() {
+    var grid = new TColGeom_HArray2OfSurface(1, 2, 1, 3);
+    var composite = new ShapeExtend_CompositeSurface();
+    composite.Init(grid, ShapeExtend_Parametrisation.ShapeExtend_Unitary);
+    composite.Patch(2, 3);
+    Geom.Geom_Surface surface = composite;
+    string c = P(composite);
+    Assert.Equal(new[] {
+      "new_TColGeom_HArray2OfSurface__SWIG_1(1, 2, 1, 3)",
+      "new_ShapeExtend_CompositeSurface__SWIG_0()",
+      $"ShapeExtend_CompositeSurface_Init__SWIG_0({c}, {P(grid)}, 2)",
+      $"ShapeExtend_CompositeSurface_Patch__SWIG_0({c}, 2, 3)",
+    }, Take());
+    Assert.Same(composite, surface);
+  }
+
+  [Fact]
+  public void MessageRegistrators() {
+    ShapeExtend_BasicMsgRegistrator registrator = new ShapeExtend_MsgRegistrator();
+    var msg = new Message_Msg();
+    registrator.Send(shape, msg, Message_Gravity.Message_Alarm);
+    registrator.Send(registrator, msg, Message_Gravity.Message_Info);
+    var maps = (ShapeExtend_MsgRegistrator)registrator;
+    ShapeExtend_DataMapOfShapeListOfMsg byShape = maps.MapShape();
+    string r = P(registrator), m = Ptr(Message_Msg.getCPtr(msg));
+    Assert.Equal(new[] {
+      "new_ShapeExtend_MsgRegistrator()",
+      "new_Message_Msg()",
+      $"ShapeExtend_MsgRegistrator_Send__SWIG_1({r}, {S()}, {m}, 3)",
+      $"ShapeExtend_MsgRegistrator_Send__SWIG_0({r}, {r}, {m}, 1)",
+      $"ShapeExtend_MsgRegistrator_MapShape({r})",
+    }, Take());
+    byShape.Dispose();
+    Assert.Empty(Take());
+  }
+}
+
+}
