@@ -376,6 +376,14 @@ public class ModellingTests {
       $"TDF_IDList_Append__SWIG_0({Ptr(TDF_IDList.getCPtr(ids))}, {Ptr(Standard_GUID.getCPtr(guid))})",
     }, Take());
   }
+
+  [Fact]
+  public void NativeErrorOfAConstructorSurfacesBeforeTheObjectIsUsed() {
+    var poles = new TColgp_Array2OfPnt(1, 2, 1, 2);
+    OCCwrapStub_FailNext("Standard_ConstructionError");
+    Assert.Equal("Standard_ConstructionError", Assert.Throws<ApplicationException>(() => new Geom_BezierSurface(poles)).Message);
+    new Geom_BezierSurface(poles).NbUPoles();
+  }
 }
 
 }

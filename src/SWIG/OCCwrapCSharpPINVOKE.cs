@@ -5,8 +5,8 @@ using System.Runtime.InteropServices;
 
 /// <summary>
 /// The P/Invoke layer: one entry point of the native library OCCwrapCSharp for every call that a
-/// proxy makes. Every signature names primitive types only: HandleRef for a proxy's pointer, IntPtr
-/// for a pointer that comes back, int for an enum.
+/// proxy makes. HandleRef stands for a proxy's pointer, IntPtr for a pointer that comes back and int
+/// for an enum; only the check-status list passes its enum by ref, as BRepCheck_Status.
 /// </summary>
 internal class OCCwrapCSharpPINVOKE {
 
