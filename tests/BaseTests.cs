@@ -20,10 +20,10 @@ public class BaseTests {
   [Fact]
   public void HandlesAndRunTimeTypes() {
     var shared = new MMgt_TShared();
-    string h = Ptr(Standard_Transient.getCPtr(shared));
+    string h = Ptr(shared);
     Assert.False(shared.IsKind("Geom_Curve"));
     Standard_Type type = shared.DynamicType();
-    string t = Ptr(Standard_Transient.getCPtr(type));
+    string t = Ptr(type);
     Standard_Type root = Standard_Transient.TypeOf();
     type.SubType(root);
     Assert.Equal(new[] {
@@ -31,7 +31,7 @@ public class BaseTests {
       $"Standard_Transient_IsKind__SWIG_1({h}, \"Geom_Curve\")",
       $"Standard_Transient_DynamicType({h})",
       "Standard_Transient_TypeOf()",
-      $"Standard_Type_SubType__SWIG_0({t}, {Ptr(Standard_Transient.getCPtr(root))})",
+      $"Standard_Type_SubType__SWIG_0({t}, {Ptr(root)})",
     }, Take());
   }
 
@@ -106,11 +106,11 @@ public class BaseTests {
     var speed = new Units_Dimensions(0, 1, -1, 0, 0, 0, 0, 0, 0);
     Units_Dimensions squared = speed.Power(2.5);
     speed.IsEqual(squared);
-    string v = Ptr(Standard_Transient.getCPtr(speed));
+    string v = Ptr(speed);
     Assert.Equal(new[] {
       "new_Units_Dimensions(0, 1, -1, 0, 0, 0, 0, 0, 0)",
       $"Units_Dimensions_Power({v}, 2.5)",
-      $"Units_Dimensions_IsEqual({v}, {Ptr(Standard_Transient.getCPtr(squared))})",
+      $"Units_Dimensions_IsEqual({v}, {Ptr(squared)})",
     }, Take());
   }
 
@@ -122,7 +122,7 @@ public class BaseTests {
     manager.SetResource("Shapes.Tolerance", 0.5);
     manager.Integer("Shapes.Count");
     manager.Save();
-    string m = Ptr(Standard_Transient.getCPtr(manager));
+    string m = Ptr(manager);
     Assert.Equal(new[] {
       "new_TCollection_AsciiString(\"/etc/defaults\")",
       "new_TCollection_AsciiString(\"/home/user\")",
@@ -143,7 +143,7 @@ public class BaseTests {
     printer.Send("done", Message_Gravity.Message_Fail, true);
     var scale = new Message_ProgressScale();
     scale.SetScale(0, 100, 2.5);
-    string l = Ptr(Message_ListOfMsg.getCPtr(list)), p = Ptr(Standard_Transient.getCPtr(printer));
+    string l = Ptr(Message_ListOfMsg.getCPtr(list)), p = Ptr(printer);
     Assert.Equal(new[] {
       "new_Message_ListOfMsg__SWIG_1()",
       "new_Message_Msg()",
@@ -163,7 +163,7 @@ public class BaseTests {
     date.Dispose();
     date.Dispose();
     var shared = new MMgt_TShared();
-    string s = Ptr(Standard_Transient.getCPtr(shared));
+    string s = Ptr(shared);
     shared.Dispose();
     shared.Dispose();
     Assert.Equal(new[] {
@@ -181,8 +181,7 @@ public class BaseTests {
     Assert.Empty(Take());
     var colours = new Quantity_Array1OfColor(1, 2);
     Quantity_Array1OfColor view = colours.Assign(colours);
-    Assert.Same(colours, typeof(Quantity_Array1OfColor).GetField("swigParent",
-        System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(view));
+    Assert.Same(colours, Parent(view));
   }
 
   [Fact]

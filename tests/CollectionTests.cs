@@ -31,7 +31,7 @@ public class CollectionTests {
     handle.SetValue(4, -1.25);
     var grid = new TColStd_Array2OfInteger(1, 2, 1, 3);
     grid.SetValue(2, 3, 7);
-    string v = Ptr(TColStd_Array1OfReal.getCPtr(values)), h = Ptr(Standard_Transient.getCPtr(handle));
+    string v = Ptr(TColStd_Array1OfReal.getCPtr(values)), h = Ptr(handle);
     Assert.Equal(new[] {
       "new_TColStd_Array1OfReal__SWIG_0(1, 3)",
       $"TColStd_Array1OfReal_SetValue({v}, 2, 2.5)",
@@ -55,7 +55,7 @@ public class CollectionTests {
     map.Add(7);
     map.Contains(7);
     var other = new TColStd_HPackedMapOfInteger(map);
-    string s = Ptr(Standard_Transient.getCPtr(sequence)), l = Ptr(TColStd_ListOfInteger.getCPtr(list));
+    string s = Ptr(sequence), l = Ptr(TColStd_ListOfInteger.getCPtr(list));
     string m = Ptr(TColStd_PackedMapOfInteger.getCPtr(map));
     Assert.Equal(new[] {
       "new_TColStd_HSequenceOfReal__SWIG_0()",
@@ -80,7 +80,7 @@ public class CollectionTests {
     var xyz = new gp_XYZ(0.5, 0, 4);
     sequence.Append(xyz);
     sequence.Value(1);
-    string s = Ptr(Standard_Transient.getCPtr(sequence));
+    string s = Ptr(sequence);
     Assert.Equal(new[] {
       "new_TColgp_Array1OfPnt__SWIG_0(1, 2)",
       "new_gp_Pnt(1, 2.5, -3)",
@@ -97,7 +97,7 @@ public class CollectionTests {
     var reals = new TShort_HArray1OfShortReal(1, 4, 0.5f);
     reals.SetValue(3, 1.5f);
     Assert.Equal(0f, reals.Value(3));
-    string r = Ptr(Standard_Transient.getCPtr(reals));
+    string r = Ptr(reals);
     Assert.Equal(new[] {
       "new_TShort_HArray1OfShortReal__SWIG_0(1, 4, 0.5)",
       $"TShort_HArray1OfShortReal_SetValue({r}, 3, 1.5)",
@@ -112,12 +112,12 @@ public class CollectionTests {
     curves.SetValue(2, curve);
     var curves2d = new TColGeom2d_Array1OfCurve(1, 3);
     curves2d.SetValue(3, curves2d.Value(1));
-    string c = Ptr(Standard_Transient.getCPtr(curves)), c2 = Ptr(TColGeom2d_Array1OfCurve.getCPtr(curves2d));
+    string c = Ptr(curves), c2 = Ptr(TColGeom2d_Array1OfCurve.getCPtr(curves2d));
     string[] record = Take();
     Assert.Equal(new[] {
       "new_TColGeom_HArray1OfCurve__SWIG_1(1, 2)",
       $"TColGeom_HArray1OfCurve_Value({c}, 1)",
-      $"TColGeom_HArray1OfCurve_SetValue({c}, 2, {Ptr(Standard_Transient.getCPtr(curve))})",
+      $"TColGeom_HArray1OfCurve_SetValue({c}, 2, {Ptr(curve)})",
       "new_TColGeom2d_Array1OfCurve__SWIG_0(1, 3)",
       $"TColGeom2d_Array1OfCurve_Value({c2}, 1)",
     }, record[..5]);
@@ -129,7 +129,7 @@ public class CollectionTests {
     var boxes = new Bnd_HArray1OfBox(1, 2);
     Bnd_Box box = boxes.Value(1);
     boxes.SetValue(2, box);
-    string b = Ptr(Standard_Transient.getCPtr(boxes));
+    string b = Ptr(boxes);
     Assert.Equal(new[] {
       "new_Bnd_HArray1OfBox__SWIG_1(1, 2)",
       $"Bnd_HArray1OfBox_Value({b}, 1)",
@@ -146,7 +146,7 @@ public class CollectionTests {
     var polygon = new Poly_PolygonOnTriangulation(nodes);
     polygon.Deflection(0.25);
     TColStd_Array1OfInteger view = polygon.Nodes();
-    string t = Ptr(Poly_Array1OfTriangle.getCPtr(triangles)), p = Ptr(Standard_Transient.getCPtr(polygon));
+    string t = Ptr(Poly_Array1OfTriangle.getCPtr(triangles)), p = Ptr(polygon);
     Assert.Equal(new[] {
       "new_Poly_Array1OfTriangle__SWIG_0(1, 2)",
       $"Poly_Array1OfTriangle_Value({t}, 2)",
@@ -190,11 +190,10 @@ public class CollectionTests {
     var handle = new TColgp_HArray1OfPnt2d(1, 3);
     TColgp_Array1OfPnt2d array = handle.Array1();
     TColgp_Array1OfPnt2d change = handle.ChangeArray1();
-    string h = Ptr(Standard_Transient.getCPtr(handle));
+    string h = Ptr(handle);
     Assert.Equal(new[] { $"TColgp_HArray1OfPnt2d_Array1({h})", $"TColgp_HArray1OfPnt2d_ChangeArray1({h})" }, Take()[1..]);
-    var parent = typeof(TColgp_Array1OfPnt2d).GetField("swigParent", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
-    Assert.Same(handle, parent.GetValue(array));
-    Assert.Same(handle, parent.GetValue(change));
+    Assert.Same(handle, Parent(array));
+    Assert.Same(handle, Parent(change));
     array.Dispose();
     change.Dispose();
     Assert.Empty(Take());

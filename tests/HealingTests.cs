@@ -31,10 +31,6 @@ public class HealingTests {
     Take();
   }
 
-  static string P(Standard_Transient handle) {
-    return Ptr(Standard_Transient.getCPtr(handle));
-  }
-
   string S() {
     return Ptr(TopoDS_Shape.getCPtr(shape));
   }
@@ -73,7 +69,7 @@ public class HealingTests {
     string t = Ptr(ShapeAnalysis_ShapeTolerance.getCPtr(tolerance));
     Assert.Equal(new[] {
       $"new_ShapeAnalysis_TransferParameters__SWIG_1({Ptr(TopoDS_Edge.getCPtr(edge))}, {Ptr(TopoDS_Face.getCPtr(face))})",
-      $"ShapeAnalysis_TransferParameters_Perform__SWIG_1({P(transfer)}, 0.25, true)",
+      $"ShapeAnalysis_TransferParameters_Perform__SWIG_1({Ptr(transfer)}, 0.25, true)",
     }, Take());
     Assert.Equal(0, tolerance.Tolerance(shape, 0));
     Assert.Equal(new[] { $"ShapeAnalysis_ShapeTolerance_Tolerance__SWIG_1({t}, {S()}, 0)" }, Take());
@@ -93,7 +89,7 @@ public class HealingTests {
     var solidFix = new ShapeFix_Solid();
     solidFix.Status(ShapeExtend_Status.ShapeExtend_DONE2);
     solidFix.SolidFromShell(shell);
-    string f = P(fix), sh = P(shellFix), so = P(solidFix), w = Ptr(TopoDS_Shell.getCPtr(shell));
+    string f = Ptr(fix), sh = Ptr(shellFix), so = Ptr(solidFix), w = Ptr(TopoDS_Shell.getCPtr(shell));
     Assert.Equal(new[] {
       "new_ShapeFix_Shape__SWIG_0()",
       $"ShapeFix_Shape_Init({f}, {S()})",
@@ -167,7 +163,7 @@ public class HealingTests {
     var locations = new ShapeUpgrade_RemoveLocations();
     locations.SetRemoveLevel(TopAbs_ShapeEnum.TopAbs_SOLID);
     locations.Remove(shape);
-    string w = P(wires), l = P(locations);
+    string w = Ptr(wires), l = Ptr(locations);
     Assert.Equal(new[] {
       $"new_ShapeUpgrade_RemoveInternalWires__SWIG_1({S()})",
       $"ShapeUpgrade_RemoveInternalWires_Perform__SWIG_0({w})",
@@ -190,11 +186,11 @@ public class HealingTests {
     surfaces.Compute(true);
     surfaces = new ShapeUpgrade_SplitSurfaceAngle(0.75);
     surfaces.Compute();
-    string s = P(splitter);
+    string s = Ptr(splitter);
     string[] record = Take();
     Assert.Equal(new[] {
       "new_ShapeUpgrade_SplitCurve3d()",
-      $"ShapeUpgrade_SplitCurve3d_Init__SWIG_1({s}, {P(curve)}, 0, 2.5)",
+      $"ShapeUpgrade_SplitCurve3d_Init__SWIG_1({s}, {Ptr(curve)}, 0, 2.5)",
       $"ShapeUpgrade_SplitCurve3d_GetCurves({s})",
       "new_ShapeUpgrade_SplitSurfaceArea()",
     }, record[..4]);
@@ -202,7 +198,7 @@ public class HealingTests {
     Assert.EndsWith(", true)", record[4]);
     Assert.Equal(new[] {
       "new_ShapeUpgrade_SplitSurfaceAngle(0.75)",
-      $"ShapeUpgrade_SplitSurface_Compute__SWIG_1({P(surfaces)})",
+      $"ShapeUpgrade_SplitSurface_Compute__SWIG_1({Ptr(surfaces)})",
     }, record[5..]);
   }
 
@@ -217,12 +213,12 @@ public class HealingTests {
     fix.SetSplitCurve3dTool(split);
     double first = 0, last = 1;
     fix.Approx(null, null, null, ref first, ref last);
-    string f = P(fix);
+    string f = Ptr(fix);
     Assert.Equal(new[] {
       "new_ShapeUpgrade_FixSmallCurves()",
       $"ShapeUpgrade_FixSmallCurves_Init({f}, {Ptr(TopoDS_Edge.getCPtr(edge))}, {Ptr(TopoDS_Face.getCPtr(face))})",
       "new_ShapeUpgrade_SplitCurve3d()",
-      $"ShapeUpgrade_FixSmallCurves_SetSplitCurve3dTool({f}, {P(split)})",
+      $"ShapeUpgrade_FixSmallCurves_SetSplitCurve3dTool({f}, {Ptr(split)})",
       $"ShapeUpgrade_FixSmallCurves_Approx({f}, null, null, null, 0, 1)",
     }, Take());
   }
@@ -239,14 +235,14 @@ public class HealingTests {
     string[] record = Take();
     Assert.Equal(new[] {
       "new_ShapeCustom_BSplineRestriction__SWIG_0()",
-      $"ShapeCustom_BSplineRestriction_SetTol3d({P(restriction)}, 0.001)",
+      $"ShapeCustom_BSplineRestriction_SetTol3d({Ptr(restriction)}, 0.001)",
     }, record[..2]);
     foreach (ShapeCustom_Modification modification in modifications) {
       modification.SetMsgRegistrator(registrator);
       modification.SendMsg(shape, msg, Message_Gravity.Message_Warning);
-      string m = P(modification);
+      string m = Ptr(modification);
       Assert.Equal(new[] {
-        $"ShapeCustom_Modification_SetMsgRegistrator({m}, {P(registrator)})",
+        $"ShapeCustom_Modification_SetMsgRegistrator({m}, {Ptr(registrator)})",
         $"ShapeCustom_Modification_SendMsg__SWIG_0({m}, {S()}, {Ptr(Message_Msg.getCPtr(msg))}, 2)",
       }, Take());
     }
@@ -259,11 +255,11 @@ public class HealingTests {
     composite.Init(grid, ShapeExtend_Parametrisation.ShapeExtend_Unitary);
     composite.Patch(2, 3);
     Geom.Geom_Surface surface = composite;
-    string c = P(composite);
+    string c = Ptr(composite);
     Assert.Equal(new[] {
       "new_TColGeom_HArray2OfSurface__SWIG_1(1, 2, 1, 3)",
       "new_ShapeExtend_CompositeSurface__SWIG_0()",
-      $"ShapeExtend_CompositeSurface_Init__SWIG_0({c}, {P(grid)}, 2)",
+      $"ShapeExtend_CompositeSurface_Init__SWIG_0({c}, {Ptr(grid)}, 2)",
       $"ShapeExtend_CompositeSurface_Patch__SWIG_0({c}, 2, 3)",
     }, Take());
     Assert.Same(composite, surface);
@@ -277,7 +273,7 @@ public class HealingTests {
     registrator.Send(registrator, msg, Message_Gravity.Message_Info);
     var maps = (ShapeExtend_MsgRegistrator)registrator;
     ShapeExtend_DataMapOfShapeListOfMsg byShape = maps.MapShape();
-    string r = P(registrator), m = Ptr(Message_Msg.getCPtr(msg));
+    string r = Ptr(registrator), m = Ptr(Message_Msg.getCPtr(msg));
     Assert.Equal(new[] {
       "new_ShapeExtend_MsgRegistrator()",
       "new_Message_Msg()",

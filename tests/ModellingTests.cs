@@ -35,14 +35,6 @@ public class ModellingTests {
     Take();
   }
 
-  static string P(Standard_Transient handle) {
-    return Ptr(Standard_Transient.getCPtr(handle));
-  }
-
-  static object Parent(object view) {
-    return view.GetType().GetField("swigParent", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(view);
-  }
-
   static gp_Ax2 Axes() {
     return new gp_Ax2(new gp_Pnt(0, 0, 0), new gp_Dir(0, 0, 1), new gp_Dir(1, 0, 0));
   }
@@ -55,7 +47,7 @@ public class ModellingTests {
     surface.SetPole(2, 3, pole, 0.5);
     double u = 7, v = 8;
     surface.Resolution(0.01, ref u, ref v);
-    string s = P(surface);
+    string s = Ptr(surface);
     Assert.Equal(new[] {
       "new_TColgp_Array2OfPnt__SWIG_0(1, 2, 1, 3)",
       $"new_Geom_BezierSurface__SWIG_0({Ptr(TColgp_Array2OfPnt.getCPtr(poles))})",
@@ -74,7 +66,7 @@ public class ModellingTests {
     var circle = new Geom_Circle(axes, 2.5);
     circle.SetRadius(3);
     gp_Circ c = circle.Circ();
-    string h = P(circle);
+    string h = Ptr(circle);
     Assert.Equal(new[] {
       $"new_Geom_Circle__SWIG_1({Ptr(gp_Ax2.getCPtr(axes))}, 2.5)",
       $"Geom_Circle_SetRadius({h}, 3)",
@@ -91,10 +83,10 @@ public class ModellingTests {
     Law_Function piece = composite.ChangeElementaryLaw(2.5);
     Law_Laws laws = composite.ChangeLaws();
     composite.SetPeriodic();
-    string c = P(composite);
+    string c = Ptr(composite);
     Assert.Equal(new[] {
       "new_Law_Constant()",
-      $"Law_Constant_Set({P(constant)}, 2, 0, 1)",
+      $"Law_Constant_Set({Ptr(constant)}, 2, 0, 1)",
       "new_Law_Composite__SWIG_1(0, 10, 1e-07)",
       $"Law_Composite_ChangeElementaryLaw({c}, 2.5)",
       $"Law_Composite_ChangeLaws({c})",
@@ -111,7 +103,7 @@ public class ModellingTests {
     var coeff = new gp_XYZ(1, 0, 0);
     var linear = new Plate_LinearScalarConstraint(first, coeff);
     linear.SetCoeff(1, 2, coeff);
-    string h = P(constraints), l = Ptr(Plate_LinearScalarConstraint.getCPtr(linear));
+    string h = Ptr(constraints), l = Ptr(Plate_LinearScalarConstraint.getCPtr(linear));
     Assert.Equal(new[] {
       "new_Plate_HArray1OfPinpointConstraint__SWIG_1(1, 2)",
       $"Plate_HArray1OfPinpointConstraint_Value({h}, 1)",
@@ -153,7 +145,7 @@ public class ModellingTests {
     string[] record = Take();
     Assert.Equal(new[] {
       "new_BRepAdaptor_HCompCurve__SWIG_0()",
-      $"new_IntCurveSurface_ThePolygonOfHInter__SWIG_1({P(curve)}, 0, 1, 10)",
+      $"new_IntCurveSurface_ThePolygonOfHInter__SWIG_1({Ptr(curve)}, 0, 1, 10)",
       $"IntCurveSurface_ThePolygonOfHInter_NbSegments({Ptr(IntCurveSurface_ThePolygonOfHInter.getCPtr(polygon))})",
       "new_IntCurveSurface_ThePolyhedronOfHInter__SWIG_0(null, 4, 5, 0, 0, 1, 1)",
       $"IntCurveSurface_ThePolyhedronOfHInter_Size({Ptr(IntCurveSurface_ThePolyhedronOfHInter.getCPtr(polyhedron))}, 1, 2)",
@@ -195,7 +187,7 @@ public class ModellingTests {
     block.Range(ref t1, ref t2);
     var common = new BOPDS_CommonBlock();
     common.AddPaveBlock(block);
-    string b = P(block);
+    string b = Ptr(block);
     Assert.Equal(new[] {
       "new_BOPDS_PaveBlock__SWIG_0()",
       $"BOPDS_PaveBlock_Pave1({b})",
@@ -203,7 +195,7 @@ public class ModellingTests {
       $"BOPDS_PaveBlock_SetEdge({b}, 4)",
       $"BOPDS_PaveBlock_Range({b}, 0.5, 1.5)",
       "new_BOPDS_CommonBlock__SWIG_0()",
-      $"BOPDS_CommonBlock_AddPaveBlock({P(common)}, {b})",
+      $"BOPDS_CommonBlock_AddPaveBlock({Ptr(common)}, {b})",
     }, Take());
     Assert.Same(common, Parent(common.PaveBlocks()));
     Assert.Same(common, Parent(common.Faces()));
@@ -269,10 +261,10 @@ public class ModellingTests {
     var wireCheck = new BRepCheck_Wire(wire);
     Assert.Equal(BRepCheck_Status.BRepCheck_NoError, wireCheck.Closed(true));
     wireCheck.SetStatus(BRepCheck_Status.BRepCheck_NotClosed);
-    string w = P(wireCheck);
+    string w = Ptr(wireCheck);
     Assert.Equal(new[] {
       $"new_BRepCheck_Vertex({Ptr(TopoDS_Vertex.getCPtr(vertex))})",
-      $"BRepCheck_Vertex_Tolerance({P(vertexCheck)})",
+      $"BRepCheck_Vertex_Tolerance({Ptr(vertexCheck)})",
       $"new_BRepCheck_Wire({Ptr(TopoDS_Wire.getCPtr(wire))})",
       $"BRepCheck_Wire_Closed__SWIG_0({w}, true)",
       $"BRepCheck_Wire_SetStatus({w}, 27)",
@@ -284,7 +276,7 @@ public class ModellingTests {
     var adaptor = new BRepAdaptor_HCompCurve();
     BRepAdaptor_CompCurve curve = adaptor.ChangeCurve();
     adaptor.Set(curve);
-    string a = P(adaptor);
+    string a = Ptr(adaptor);
     Assert.Equal(new[] {
       "new_BRepAdaptor_HCompCurve__SWIG_0()",
       $"BRepAdaptor_HCompCurve_ChangeCurve({a})",
@@ -338,7 +330,7 @@ public class ModellingTests {
     double tol = 1e-3;
     modification.NewPoint(vertex, ref point, ref tol);
     Assert.Equal(new[] {
-      $"BRepTools_Modification_NewPoint({P(modification)}, {Ptr(TopoDS_Vertex.getCPtr(vertex))}, {Ptr(gp_Pnt.getCPtr(point))}, 0.001)",
+      $"BRepTools_Modification_NewPoint({Ptr(modification)}, {Ptr(TopoDS_Vertex.getCPtr(vertex))}, {Ptr(gp_Pnt.getCPtr(point))}, 0.001)",
     }, Take());
   }
 
@@ -370,7 +362,7 @@ public class ModellingTests {
       $"TDF_Label_FindChild__SWIG_0({l}, 3, true)",
       "new_TDF_AttributeList__SWIG_1()",
       $"TDF_AttributeList_First({Ptr(TDF_AttributeList.getCPtr(attributes))})",
-      $"TDF_Label_AddAttribute({c}, {P(first)})",
+      $"TDF_Label_AddAttribute({c}, {Ptr(first)})",
       "new_TDF_IDList__SWIG_1()",
       "new_Standard_GUID__SWIG_1(\"2a96b602-ec8b-11d0-bee7-080009dc3333\")",
       $"TDF_IDList_Append__SWIG_0({Ptr(TDF_IDList.getCPtr(ids))}, {Ptr(Standard_GUID.getCPtr(guid))})",

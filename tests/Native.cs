@@ -1,4 +1,5 @@
 using System;
+using System.Reflection;
 using System.Runtime.InteropServices;
 using Xunit;
 
@@ -22,6 +23,16 @@ static class Native {
   /// <summary>A handle as the record writes a pointer.</summary>
   public static string Ptr(HandleRef handle) {
     return handle.Handle == IntPtr.Zero ? "null" : "0x" + handle.Handle.ToString("x");
+  }
+
+  /// <summary>A handle object's pointer as the record writes it.</summary>
+  public static string Ptr(Standard.Standard_Transient handle) {
+    return Ptr(Standard.Standard_Transient.getCPtr(handle));
+  }
+
+  /// <summary>The object that a view keeps alive.</summary>
+  public static object Parent(object view) {
+    return view.GetType().GetField("swigParent", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(view);
   }
 }
 

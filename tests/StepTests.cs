@@ -25,10 +25,6 @@ public class StepTests {
     Take();
   }
 
-  static string P(Standard_Transient handle) {
-    return Ptr(Standard_Transient.getCPtr(handle));
-  }
-
   [Fact]
   public void GeometryEntities() {
     var name = new TCollection_HAsciiString("origin");
@@ -43,7 +39,7 @@ public class StepTests {
     var poles = new StepGeom_HArray1OfCartesianPoint(1, 4);
     var curve = new StepGeom_BSplineCurve();
     curve.Init(name, 3, poles, StepGeom_BSplineCurveForm.StepGeom_bscfUnspecified, StepData_Logical.StepData_LFalse, StepData_Logical.StepData_LUnknown);
-    string n = P(name), p = P(point), v = P(direction), c = P(circle);
+    string n = Ptr(name), p = Ptr(point), v = Ptr(direction), c = Ptr(circle);
     string[] record = Take();
     Assert.Equal(new[] {
       "new_TCollection_HAsciiString(\"origin\")",
@@ -52,7 +48,7 @@ public class StepTests {
       "new_StepGeom_Vector()",
       $"StepGeom_Vector_Init({v}, {n}, null, 2)",
       "new_StepGeom_Line()",
-      $"StepGeom_Line_Init({P(line)}, {n}, {p}, {v})",
+      $"StepGeom_Line_Init({Ptr(line)}, {n}, {p}, {v})",
       "new_StepGeom_Circle()",
       "new_StepGeom_Axis2Placement()",
     }, record[..9]);
@@ -62,7 +58,7 @@ public class StepTests {
     Assert.Equal(new[] {
       "new_StepGeom_HArray1OfCartesianPoint__SWIG_1(1, 4)",
       "new_StepGeom_BSplineCurve()",
-      $"StepGeom_BSplineCurve_Init({P(curve)}, {n}, 3, {P(poles)}, 5, 0, 2)",
+      $"StepGeom_BSplineCurve_Init({Ptr(curve)}, {n}, 3, {Ptr(poles)}, 5, 0, 2)",
     }, record[11..]);
   }
 
@@ -85,25 +81,25 @@ public class StepTests {
     var solid = new StepShape_BrepWithVoids();
     solid.Init(name, shell, voids);
     solid.NbVoids();
-    string n = P(name);
+    string n = Ptr(name);
     Assert.Equal(new[] {
       "new_TCollection_HAsciiString(\"part\")",
       "new_StepShape_Vertex()",
       "new_StepShape_VertexLoop()",
-      $"StepShape_VertexLoop_Init({P(vertexLoop)}, {n}, {P(vertex)})",
+      $"StepShape_VertexLoop_Init({Ptr(vertexLoop)}, {n}, {Ptr(vertex)})",
       "new_StepShape_HArray1OfOrientedEdge__SWIG_1(1, 3)",
       "new_StepShape_EdgeLoop()",
-      $"StepShape_EdgeLoop_Init({P(edgeLoop)}, {n}, {P(edges)})",
+      $"StepShape_EdgeLoop_Init({Ptr(edgeLoop)}, {n}, {Ptr(edges)})",
       "new_StepShape_HArray1OfFaceBound(1, 1)",
       "new_StepShape_Face()",
-      $"StepShape_Face_Init({P(face)}, {n}, {P(bounds)})",
+      $"StepShape_Face_Init({Ptr(face)}, {n}, {Ptr(bounds)})",
       "new_StepShape_HArray1OfFace__SWIG_1(1, 6)",
       "new_StepShape_ClosedShell()",
-      $"StepShape_ConnectedFaceSet_Init({P(shell)}, {n}, {P(faces)})",
+      $"StepShape_ConnectedFaceSet_Init({Ptr(shell)}, {n}, {Ptr(faces)})",
       "new_StepShape_HArray1OfOrientedClosedShell(1, 2)",
       "new_StepShape_BrepWithVoids()",
-      $"StepShape_BrepWithVoids_Init({P(solid)}, {n}, {P(shell)}, {P(voids)})",
-      $"StepShape_BrepWithVoids_NbVoids({P(solid)})",
+      $"StepShape_BrepWithVoids_Init({Ptr(solid)}, {n}, {Ptr(shell)}, {Ptr(voids)})",
+      $"StepShape_BrepWithVoids_NbVoids({Ptr(solid)})",
     }, Take());
   }
 
@@ -115,13 +111,13 @@ public class StepTests {
     var representation = new StepRepr_Representation();
     representation.Init(name, items, context);
     representation.ItemsValue(2);
-    string r = P(representation);
+    string r = Ptr(representation);
     Assert.Equal(new[] {
       "new_TCollection_HAsciiString(\"shape\")",
       "new_StepRepr_HArray1OfRepresentationItem__SWIG_1(1, 2)",
       "new_StepRepr_RepresentationContext()",
       "new_StepRepr_Representation()",
-      $"StepRepr_Representation_Init({r}, {P(name)}, {P(items)}, {P(context)})",
+      $"StepRepr_Representation_Init({r}, {Ptr(name)}, {Ptr(items)}, {Ptr(context)})",
       $"StepRepr_Representation_ItemsValue({r}, 2)",
     }, Take());
   }
@@ -135,9 +131,9 @@ public class StepTests {
     var definition = new StepBasic_ProductDefinition();
     definition.SetFormation(new StepBasic_ProductDefinitionFormation());
     string[] record = Take();
-    Assert.Equal($"StepBasic_Product_Init({P(product)}, {P(id)}, {P(id)}, {P(id)}, null)", record[2]);
-    Assert.Equal($"StepBasic_Product_SetName({P(product)}, {P(id)})", record[3]);
-    Assert.StartsWith($"StepBasic_ProductDefinition_SetFormation({P(definition)}, 0x", record[6]);
+    Assert.Equal($"StepBasic_Product_Init({Ptr(product)}, {Ptr(id)}, {Ptr(id)}, {Ptr(id)}, null)", record[2]);
+    Assert.Equal($"StepBasic_Product_SetName({Ptr(product)}, {Ptr(id)})", record[3]);
+    Assert.StartsWith($"StepBasic_ProductDefinition_SetFormation({Ptr(definition)}, 0x", record[6]);
   }
 
   [Fact]
@@ -148,7 +144,7 @@ public class StepTests {
     var model = new StepData_StepModel();
     model.AddHeaderEntity(member);
     model.SetIdentLabel(member, 12);
-    string m = P(member), s = P(model);
+    string m = Ptr(member), s = Ptr(model);
     Assert.Equal(new[] {
       "new_StepData_SelectMember()",
       $"StepData_SelectMember_SetLogical({m}, 1)",
@@ -178,11 +174,11 @@ public class StepTests {
     string t = Ptr(StepToTopoDS_Tool.getCPtr(tool)), nm = Ptr(StepToTopoDS_NMTool.getCPtr(nmTool));
     string sh = Ptr(StepToTopoDS_TranslateShell.getCPtr(shellTranslation)), el = Ptr(StepToTopoDS_TranslateEdgeLoop.getCPtr(edgeTranslation));
     string[] record = Take();
-    Assert.Equal($"new_StepToTopoDS_TranslateShell__SWIG_1({P(shell)}, {t}, {nm})", record[0]);
+    Assert.Equal($"new_StepToTopoDS_TranslateShell__SWIG_1({Ptr(shell)}, {t}, {nm})", record[0]);
     Assert.Equal(new[] { $"StepToTopoDS_TranslateShell_Error({sh})", $"StepToTopoDS_TranslateShell_Value({sh})" }, record[2..4]);
-    Assert.Equal($"new_StepToTopoDS_TranslateVertexLoop__SWIG_1({P(vertexLoop)}, {t}, {nm})", record[4]);
+    Assert.Equal($"new_StepToTopoDS_TranslateVertexLoop__SWIG_1({Ptr(vertexLoop)}, {t}, {nm})", record[4]);
     Assert.Equal(new[] {
-      $"StepToTopoDS_TranslateEdgeLoop_Init({el}, {P(bound)}, null, null, {P(plane)}, true, {t}, {nm})",
+      $"StepToTopoDS_TranslateEdgeLoop_Init({el}, {Ptr(bound)}, null, null, {Ptr(plane)}, true, {t}, {nm})",
       $"StepToTopoDS_TranslateEdgeLoop_Error({el})",
     }, record[^2..]);
   }
@@ -196,14 +192,14 @@ public class StepTests {
     var model = new StepData_StepModel();
     session.SetModel(model);
     session.NbStartingEntities();
-    string s = P(session);
+    string s = Ptr(session);
     Assert.Equal(new[] {
       "STEPControl_Controller_Init()",
       "new_STEPControl_Controller()",
       "new_IFSelect_WorkSession()",
       $"IFSelect_WorkSession_ReadFile({s}, \"part.stp\")",
       "new_StepData_StepModel()",
-      $"IFSelect_WorkSession_SetModel__SWIG_1({s}, {P(model)})",
+      $"IFSelect_WorkSession_SetModel__SWIG_1({s}, {Ptr(model)})",
       $"IFSelect_WorkSession_NbStartingEntities({s})",
     }, Take());
     Assert.NotNull(controller);
@@ -218,7 +214,7 @@ public class StepTests {
     var model = new IGESData_IGESModel();
     process.SetModel(model);
     model.AddStartLine("header", 2);
-    string c = P(check), p = P(process), m = P(model);
+    string c = Ptr(check), p = Ptr(process), m = Ptr(model);
     Assert.Equal(new[] {
       "new_Interface_Check__SWIG_0()",
       $"Interface_Check_AddFail__SWIG_2({c}, \"bad edge\", \"orig\")",
