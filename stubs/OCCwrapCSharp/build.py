@@ -34,14 +34,16 @@ RESULTS = {'void': 'void', 'IntPtr': 'void *', 'string': 'char *', 'int': 'int',
            'float': 'float'}
 
 
+def declare(ctype, name):
+    return ctype + name if ctype.endswith('*') else '%s %s' % (ctype, name)
+
+
 def parameter(csharp, name):
     if csharp.startswith('ref '):
-        target = csharp[4:]
-        ctype, record = PARAMETERS.get(target, ('int', 'stub_integer({0})'))  # an enum by ref
-        return '%s*%s' % (ctype if ctype.endswith('*') else ctype + ' ', name), \
-            '%s ? %s : stub_pointer(0)' % (name, record.format('*' + name))
+        ctype, record = PARAMETERS.get(csharp[4:], ('int', 'stub_integer({0})'))  # an enum by ref
+        return declare(ctype + ' *', name), '%s ? %s : stub_pointer(0)' % (name, record.format('*' + name))
     ctype, record = PARAMETERS[csharp]
-    return '%s%s' % (ctype if ctype.endswith('*') else ctype + ' ', name), record.format(name)
+    return declare(ctype, name), record.format(name)
 
 
 def entry_point(result, name, parameters):
@@ -75,8 +77,8 @@ def main():
     for result, name, params in declaration.findall(source):
         if name in IMPLEMENTED:
             continue
-        types = [re.sub(r'\s+\w+$', '', p.strip()).split('.')[-1] if not p.strip().startswith('ref ')
-                 else 'ref ' + p.strip().split()[1].split('.')[-1] for p in params.split(',') if p.strip()]
+        # 'ref BRepCheck.BRepCheck_Status jarg2' -> 'ref BRepCheck_Status'
+        types = [' '.join(word.split('.')[-1] for word in p.split()[:-1]) for p in params.split(',') if p.strip()]
         lines.append(entry_point(result, name, types))
     os.makedirs(os.path.dirname(output), exist_ok=True)
     generated = os.path.join(os.path.dirname(output), 'entry_points.c')
