@@ -139,16 +139,22 @@ public class BaseTests {
     var msg = new Message_Msg();
     list.Append(msg);
     list.Size();
+    var at = new Message_ListOfMsg_Iterator(list);
+    at.Next();
+    list.InsertBefore(msg, at);
     Message_Printer printer = new Message_PrinterOStream("log.txt", true, Message_Gravity.Message_Warning);
     printer.Send("done", Message_Gravity.Message_Fail, true);
     var scale = new Message_ProgressScale();
     scale.SetScale(0, 100, 2.5);
-    string l = Ptr(Message_ListOfMsg.getCPtr(list)), p = Ptr(printer);
+    string l = Ptr(Message_ListOfMsg.getCPtr(list)), p = Ptr(printer), a = Ptr(Message_ListOfMsg_Iterator.getCPtr(at));
     Assert.Equal(new[] {
       "new_Message_ListOfMsg__SWIG_1()",
       "new_Message_Msg()",
       $"Message_ListOfMsg_Append__SWIG_0({l}, {Ptr(Message_Msg.getCPtr(msg))})",
       $"Message_ListOfMsg_Size({l})",
+      $"new_Message_ListOfMsg_Iterator({l})",
+      $"Message_ListOfMsg_Iterator_Next({a})",
+      $"Message_ListOfMsg_InsertBefore__SWIG_0({l}, {Ptr(Message_Msg.getCPtr(msg))}, {a})",
       "new_Message_PrinterOStream__SWIG_2(\"log.txt\", true, 2)",
       $"Message_PrinterOStream_Send__SWIG_0({p}, \"done\", 4, true)",
       "new_Message_ProgressScale()",

@@ -51,12 +51,19 @@ public class CollectionTests {
     var list = new TColStd_ListOfInteger();
     list.Append(3);
     list.Prepend(1);
+    var at = new TColStd_ListOfInteger_Iterator(list);
+    at.Next();
+    list.InsertBefore(2, at);
+    var handles = new TColStd_ListOfTransient();
+    var hat = new TColStd_ListOfTransient_Iterator(handles);
+    handles.Append(sequence, hat);
     var map = new TColStd_PackedMapOfInteger();
     map.Add(7);
     map.Contains(7);
     var other = new TColStd_HPackedMapOfInteger(map);
     string s = Ptr(sequence), l = Ptr(TColStd_ListOfInteger.getCPtr(list));
-    string m = Ptr(TColStd_PackedMapOfInteger.getCPtr(map));
+    string m = Ptr(TColStd_PackedMapOfInteger.getCPtr(map)), a = Ptr(TColStd_ListOfInteger_Iterator.getCPtr(at));
+    string h = Ptr(TColStd_ListOfTransient.getCPtr(handles));
     Assert.Equal(new[] {
       "new_TColStd_HSequenceOfReal__SWIG_0()",
       $"TColStd_HSequenceOfReal_Append__SWIG_0({s}, 2.5)",
@@ -64,6 +71,12 @@ public class CollectionTests {
       "new_TColStd_ListOfInteger__SWIG_1()",
       $"TColStd_ListOfInteger_Append__SWIG_0({l}, 3)",
       $"TColStd_ListOfInteger_Prepend__SWIG_0({l}, 1)",
+      $"new_TColStd_ListOfInteger_Iterator({l})",
+      $"TColStd_ListOfInteger_Iterator_Next({a})",
+      $"TColStd_ListOfInteger_InsertBefore__SWIG_0({l}, 2, {a})",
+      "new_TColStd_ListOfTransient__SWIG_1()",
+      $"new_TColStd_ListOfTransient_Iterator({h})",
+      $"TColStd_ListOfTransient_Append__SWIG_1({h}, {s}, {Ptr(TColStd_ListOfTransient_Iterator.getCPtr(hat))})",
       "new_TColStd_PackedMapOfInteger__SWIG_1()",
       $"TColStd_PackedMapOfInteger_Add({m}, 7)",
       $"TColStd_PackedMapOfInteger_Contains({m}, 7)",
@@ -166,17 +179,26 @@ public class CollectionTests {
     var shape = new TopoDS_Shape();
     list.Append(shape);
     list.Size();
+    var at = new TopTools_ListOfShape_Iterator(list);
+    at.More();
+    at.Next();
+    list.InsertBefore(shape, at);
     var sequence = new TopTools_SequenceOfShape();
     var it = new TopTools_SequenceOfShape_Iterator(sequence);
     it.More();
     it.Value();
     it.Next();
     string l = Ptr(TopTools_ListOfShape.getCPtr(list)), i = Ptr(TopTools_SequenceOfShape_Iterator.getCPtr(it));
+    string a = Ptr(TopTools_ListOfShape_Iterator.getCPtr(at));
     Assert.Equal(new[] {
       "new_TopTools_ListOfShape__SWIG_1()",
       "new_TopoDS_Shape()",
       $"TopTools_ListOfShape_Append__SWIG_0({l}, {Ptr(TopoDS_Shape.getCPtr(shape))})",
       $"TopTools_ListOfShape_Size({l})",
+      $"new_TopTools_ListOfShape_Iterator({l})",
+      $"TopTools_ListOfShape_Iterator_More({a})",
+      $"TopTools_ListOfShape_Iterator_Next({a})",
+      $"TopTools_ListOfShape_InsertBefore__SWIG_0({l}, {Ptr(TopoDS_Shape.getCPtr(shape))}, {a})",
       "new_TopTools_SequenceOfShape()",
       $"new_TopTools_SequenceOfShape_Iterator({Ptr(TopTools_SequenceOfShape.getCPtr(sequence))})",
       $"TopTools_SequenceOfShape_Iterator_More({i})",

@@ -39,15 +39,30 @@ public class HealingTests {
   public void FreeBoundsAndWireOrderAnalysis() {
     var bounds = new ShapeAnalysis_FreeBounds(shape, 0.01);
     bounds.GetClosedWires();
+    var edges = new TopTools_HSequenceOfShape();
+    edges.Append(shape);
+    var wires = new TopTools_HSequenceOfShape();
+    ShapeAnalysis_FreeBounds.ConnectEdgesToWires(edges, 0.01, false, wires);
+    wires.Length();
+    var vertices = new TopTools_DataMapOfShapeShape();
+    ShapeAnalysis_FreeBounds.ConnectWiresToWires(wires, 0.01, false, edges, ref vertices);
     var order = new ShapeAnalysis_WireOrder(true, 1e-4);
     var start = new gp_XYZ(0, 0, 0);
     var end = new gp_XYZ(1, 0, 0);
     order.Add(start, end);
     order.Perform(false);
     string b = Ptr(ShapeAnalysis_FreeBounds.getCPtr(bounds)), o = Ptr(ShapeAnalysis_WireOrder.getCPtr(order));
+    string e = Ptr(edges), w = Ptr(wires);
     Assert.Equal(new[] {
       $"new_ShapeAnalysis_FreeBounds__SWIG_3({S()}, 0.01)",
       $"ShapeAnalysis_FreeBounds_GetClosedWires({b})",
+      "new_TopTools_HSequenceOfShape()",
+      $"TopTools_HSequenceOfShape_Append({e}, {S()})",
+      "new_TopTools_HSequenceOfShape()",
+      $"ShapeAnalysis_FreeBounds_ConnectEdgesToWires({e}, 0.01, false, {w})",
+      $"TopTools_HSequenceOfShape_Length({w})",
+      "new_TopTools_DataMapOfShapeShape()",
+      $"ShapeAnalysis_FreeBounds_ConnectWiresToWires__SWIG_1({w}, 0.01, false, {e}, {Ptr(TopTools_DataMapOfShapeShape.getCPtr(vertices))})",
       "new_ShapeAnalysis_WireOrder__SWIG_1(true, 0.0001)",
       "new_gp_XYZ(0, 0, 0)",
       "new_gp_XYZ(1, 0, 0)",
@@ -60,7 +75,9 @@ public class HealingTests {
   public void ShapeToleranceAndParameterTransfer() {
     var tolerance = new ShapeAnalysis_ShapeTolerance();
     tolerance.Tolerance(shape, 1, TopAbs_ShapeEnum.TopAbs_EDGE);
-    tolerance.OverTolerance(shape, 0.5);
+    TopTools_HSequenceOfShape over = tolerance.OverTolerance(shape, 0.5);
+    over.Value(1);
+    Assert.Equal($"TopTools_HSequenceOfShape_Value({Ptr(over)}, 1)", Take()[^1]);
     TopoDS_Edge edge = wedge.Edge(BRepPrim_Direction.BRepPrim_XMin, BRepPrim_Direction.BRepPrim_YMin);
     TopoDS_Face face = wedge.Face(BRepPrim_Direction.BRepPrim_XMin);
     Take();
@@ -158,15 +175,19 @@ public class HealingTests {
   [Fact]
   public void RemovingInternalWiresAndLocations() {
     var wires = new ShapeUpgrade_RemoveInternalWires(shape);
-    wires.Perform();
+    var faces = new TopTools_SequenceOfShape();
+    faces.Append(shape);
+    wires.Perform(faces);
     wires.Status(ShapeExtend_Status.ShapeExtend_FAIL1);
     var locations = new ShapeUpgrade_RemoveLocations();
     locations.SetRemoveLevel(TopAbs_ShapeEnum.TopAbs_SOLID);
     locations.Remove(shape);
-    string w = Ptr(wires), l = Ptr(locations);
+    string w = Ptr(wires), l = Ptr(locations), f = Ptr(TopTools_SequenceOfShape.getCPtr(faces));
     Assert.Equal(new[] {
       $"new_ShapeUpgrade_RemoveInternalWires__SWIG_1({S()})",
-      $"ShapeUpgrade_RemoveInternalWires_Perform__SWIG_0({w})",
+      "new_TopTools_SequenceOfShape()",
+      $"TopTools_SequenceOfShape_Append({f}, {S()})",
+      $"ShapeUpgrade_RemoveInternalWires_Perform__SWIG_1({w}, {f})",
       $"ShapeUpgrade_RemoveInternalWires_Status({w}, 10)",
       "new_ShapeUpgrade_RemoveLocations()",
       $"ShapeUpgrade_RemoveLocations_SetRemoveLevel({l}, 2)",

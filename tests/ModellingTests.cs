@@ -261,13 +261,20 @@ public class ModellingTests {
     var wireCheck = new BRepCheck_Wire(wire);
     Assert.Equal(BRepCheck_Status.BRepCheck_NoError, wireCheck.Closed(true));
     wireCheck.SetStatus(BRepCheck_Status.BRepCheck_NotClosed);
-    string w = Ptr(wireCheck);
+    var statuses = new BRepCheck_ListOfStatus();
+    var at = new BRepCheck_ListOfStatus_Iterator(statuses);
+    var status = BRepCheck_Status.BRepCheck_NotClosed;
+    statuses.Append(ref status, at);
+    string w = Ptr(wireCheck), s = Ptr(BRepCheck_ListOfStatus.getCPtr(statuses));
     Assert.Equal(new[] {
       $"new_BRepCheck_Vertex({Ptr(TopoDS_Vertex.getCPtr(vertex))})",
       $"BRepCheck_Vertex_Tolerance({Ptr(vertexCheck)})",
       $"new_BRepCheck_Wire({Ptr(TopoDS_Wire.getCPtr(wire))})",
       $"BRepCheck_Wire_Closed__SWIG_0({w}, true)",
       $"BRepCheck_Wire_SetStatus({w}, 27)",
+      "new_BRepCheck_ListOfStatus__SWIG_1()",
+      $"new_BRepCheck_ListOfStatus_Iterator({s})",
+      $"BRepCheck_ListOfStatus_Append__SWIG_1({s}, 27, {Ptr(BRepCheck_ListOfStatus_Iterator.getCPtr(at))})",
     }, Take());
   }
 
@@ -356,16 +363,27 @@ public class ModellingTests {
     var ids = new TDF_IDList();
     var guid = new Standard_GUID("2a96b602-ec8b-11d0-bee7-080009dc3333");
     ids.Append(guid);
+    var attributeAt = new TDF_AttributeList_Iterator(attributes);
+    attributes.Append(first, attributeAt);
+    var idAt = new TDF_IDList_Iterator(ids);
+    idAt.Next();
+    ids.InsertBefore(guid, idAt);
     string l = Ptr(TDF_Label.getCPtr(label)), c = Ptr(TDF_Label.getCPtr(child));
+    string a = Ptr(TDF_AttributeList.getCPtr(attributes)), i = Ptr(TDF_IDList.getCPtr(ids)), g = Ptr(Standard_GUID.getCPtr(guid));
     Assert.Equal(new[] {
       "new_TDF_Label()",
       $"TDF_Label_FindChild__SWIG_0({l}, 3, true)",
       "new_TDF_AttributeList__SWIG_1()",
-      $"TDF_AttributeList_First({Ptr(TDF_AttributeList.getCPtr(attributes))})",
+      $"TDF_AttributeList_First({a})",
       $"TDF_Label_AddAttribute({c}, {Ptr(first)})",
       "new_TDF_IDList__SWIG_1()",
       "new_Standard_GUID__SWIG_1(\"2a96b602-ec8b-11d0-bee7-080009dc3333\")",
-      $"TDF_IDList_Append__SWIG_0({Ptr(TDF_IDList.getCPtr(ids))}, {Ptr(Standard_GUID.getCPtr(guid))})",
+      $"TDF_IDList_Append__SWIG_0({i}, {g})",
+      $"new_TDF_AttributeList_Iterator({a})",
+      $"TDF_AttributeList_Append__SWIG_1({a}, {Ptr(first)}, {Ptr(TDF_AttributeList_Iterator.getCPtr(attributeAt))})",
+      $"new_TDF_IDList_Iterator({i})",
+      $"TDF_IDList_Iterator_Next({Ptr(TDF_IDList_Iterator.getCPtr(idAt))})",
+      $"TDF_IDList_InsertBefore__SWIG_0({i}, {g}, {Ptr(TDF_IDList_Iterator.getCPtr(idAt))})",
     }, Take());
   }
 

@@ -210,19 +210,33 @@ public class StepTests {
     var check = new Interface_Check();
     check.AddFail("bad edge", "orig");
     check.NbFails();
+    TColStd_HSequenceOfHAsciiString fails = check.Fails();
+    fails.Length();
+    fails.Value(1);
     var process = new Transfer_TransientProcess(50);
     var model = new IGESData_IGESModel();
     process.SetModel(model);
     model.AddStartLine("header", 2);
-    string c = Ptr(check), p = Ptr(process), m = Ptr(model);
+    var start = new TColStd_HSequenceOfHAsciiString();
+    var line = new TCollection_HAsciiString("header");
+    start.Append(line);
+    model.SetStartSection(start);
+    string c = Ptr(check), p = Ptr(process), m = Ptr(model), f = Ptr(fails), s = Ptr(start);
     Assert.Equal(new[] {
       "new_Interface_Check__SWIG_0()",
       $"Interface_Check_AddFail__SWIG_2({c}, \"bad edge\", \"orig\")",
       $"Interface_Check_NbFails({c})",
+      $"Interface_Check_Fails__SWIG_1({c})",
+      $"TColStd_HSequenceOfHAsciiString_Length({f})",
+      $"TColStd_HSequenceOfHAsciiString_Value({f}, 1)",
       "new_Transfer_TransientProcess__SWIG_0(50)",
       "new_IGESData_IGESModel()",
       $"Transfer_TransientProcess_SetModel({p}, {m})",
       $"IGESData_IGESModel_AddStartLine__SWIG_0({m}, \"header\", 2)",
+      "new_TColStd_HSequenceOfHAsciiString()",
+      "new_TCollection_HAsciiString(\"header\")",
+      $"TColStd_HSequenceOfHAsciiString_Append({s}, {Ptr(line)})",
+      $"IGESData_IGESModel_SetStartSection__SWIG_1({m}, {s})",
     }, Take());
   }
 }

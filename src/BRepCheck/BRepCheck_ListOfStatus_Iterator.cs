@@ -43,5 +43,18 @@ public class BRepCheck_ListOfStatus_Iterator : IDisposable {
     }
   }
 
+  public BRepCheck_ListOfStatus_Iterator(BRepCheck_ListOfStatus theList) : this(SWIG.OCCwrapCSharpPINVOKE.new_BRepCheck_ListOfStatus_Iterator(BRepCheck_ListOfStatus.getCPtr(theList)), true) {
+    if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public bool More() {
+    bool ret = SWIG.OCCwrapCSharpPINVOKE.BRepCheck_ListOfStatus_Iterator_More(swigCPtr);
+    return ret;
+  }
+
+  public void Next() {
+    SWIG.OCCwrapCSharpPINVOKE.BRepCheck_ListOfStatus_Iterator_Next(swigCPtr);
+  }
+
 }
 } // namespace BRepCheck

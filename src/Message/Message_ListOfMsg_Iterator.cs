@@ -43,5 +43,18 @@ public class Message_ListOfMsg_Iterator : IDisposable {
     }
   }
 
+  public Message_ListOfMsg_Iterator(Message_ListOfMsg theList) : this(SWIG.OCCwrapCSharpPINVOKE.new_Message_ListOfMsg_Iterator(Message_ListOfMsg.getCPtr(theList)), true) {
+    if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public bool More() {
+    bool ret = SWIG.OCCwrapCSharpPINVOKE.Message_ListOfMsg_Iterator_More(swigCPtr);
+    return ret;
+  }
+
+  public void Next() {
+    SWIG.OCCwrapCSharpPINVOKE.Message_ListOfMsg_Iterator_Next(swigCPtr);
+  }
+
 }
 } // namespace Message

@@ -297,6 +297,9 @@ internal class OCCwrapCSharpPINVOKE {
   [DllImport("OCCwrapCSharp")] public static extern void BRepCheck_ListOfStatus_RemoveFirst(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern void BRepCheck_ListOfStatus_Reverse(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern void delete_BRepCheck_ListOfStatus_Iterator(HandleRef jarg1);
+  [DllImport("OCCwrapCSharp")] public static extern IntPtr new_BRepCheck_ListOfStatus_Iterator(HandleRef jarg1);
+  [DllImport("OCCwrapCSharp")] public static extern bool BRepCheck_ListOfStatus_Iterator_More(HandleRef jarg1);
+  [DllImport("OCCwrapCSharp")] public static extern void BRepCheck_ListOfStatus_Iterator_Next(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_BRepCheck_Vertex(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern double BRepCheck_Vertex_Tolerance(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern string BRepCheck_Vertex_get_type_name();
@@ -923,6 +926,9 @@ internal class OCCwrapCSharpPINVOKE {
   [DllImport("OCCwrapCSharp")] public static extern void Message_ListOfMsg_InsertAfter__SWIG_1(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
   [DllImport("OCCwrapCSharp")] public static extern void Message_ListOfMsg_Reverse(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern void delete_Message_ListOfMsg_Iterator(HandleRef jarg1);
+  [DllImport("OCCwrapCSharp")] public static extern IntPtr new_Message_ListOfMsg_Iterator(HandleRef jarg1);
+  [DllImport("OCCwrapCSharp")] public static extern bool Message_ListOfMsg_Iterator_More(HandleRef jarg1);
+  [DllImport("OCCwrapCSharp")] public static extern void Message_ListOfMsg_Iterator_Next(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern void delete_Message_Msg(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_Message_Msg();
   [DllImport("OCCwrapCSharp")] public static extern void Message_Printer_Send__SWIG_0(HandleRef jarg1, HandleRef jarg2, int jarg3, bool jarg4);
@@ -3510,6 +3516,10 @@ internal class OCCwrapCSharpPINVOKE {
   [DllImport("OCCwrapCSharp")] public static extern void TColStd_HSequenceOfAsciiString_SetValue(HandleRef jarg1, int jarg2, HandleRef jarg3);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr TColStd_HSequenceOfAsciiString_DownCast(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr TColStd_HSequenceOfAsciiString_TypeOf();
+  [DllImport("OCCwrapCSharp")] public static extern IntPtr new_TColStd_HSequenceOfHAsciiString();
+  [DllImport("OCCwrapCSharp")] public static extern void TColStd_HSequenceOfHAsciiString_Append(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("OCCwrapCSharp")] public static extern int TColStd_HSequenceOfHAsciiString_Length(HandleRef jarg1);
+  [DllImport("OCCwrapCSharp")] public static extern IntPtr TColStd_HSequenceOfHAsciiString_Value(HandleRef jarg1, int jarg2);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_TColStd_HSequenceOfHExtendedString__SWIG_0();
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_TColStd_HSequenceOfHExtendedString__SWIG_1(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr TColStd_HSequenceOfHExtendedString_Sequence(HandleRef jarg1);
@@ -3624,6 +3634,9 @@ internal class OCCwrapCSharpPINVOKE {
   [DllImport("OCCwrapCSharp")] public static extern void TColStd_ListOfInteger_InsertAfter__SWIG_1(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
   [DllImport("OCCwrapCSharp")] public static extern void TColStd_ListOfInteger_Reverse(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern void delete_TColStd_ListOfInteger_Iterator(HandleRef jarg1);
+  [DllImport("OCCwrapCSharp")] public static extern IntPtr new_TColStd_ListOfInteger_Iterator(HandleRef jarg1);
+  [DllImport("OCCwrapCSharp")] public static extern bool TColStd_ListOfInteger_Iterator_More(HandleRef jarg1);
+  [DllImport("OCCwrapCSharp")] public static extern void TColStd_ListOfInteger_Iterator_Next(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern void delete_TColStd_ListOfTransient(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_TColStd_ListOfTransient__SWIG_0(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_TColStd_ListOfTransient__SWIG_1();
@@ -3646,6 +3659,9 @@ internal class OCCwrapCSharpPINVOKE {
   [DllImport("OCCwrapCSharp")] public static extern void TColStd_ListOfTransient_InsertAfter__SWIG_1(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
   [DllImport("OCCwrapCSharp")] public static extern void TColStd_ListOfTransient_Reverse(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern void delete_TColStd_ListOfTransient_Iterator(HandleRef jarg1);
+  [DllImport("OCCwrapCSharp")] public static extern IntPtr new_TColStd_ListOfTransient_Iterator(HandleRef jarg1);
+  [DllImport("OCCwrapCSharp")] public static extern bool TColStd_ListOfTransient_Iterator_More(HandleRef jarg1);
+  [DllImport("OCCwrapCSharp")] public static extern void TColStd_ListOfTransient_Iterator_Next(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern void delete_TColStd_PackedMapOfInteger(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_TColStd_PackedMapOfInteger__SWIG_0(int jarg1);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_TColStd_PackedMapOfInteger__SWIG_1();
@@ -4163,6 +4179,9 @@ internal class OCCwrapCSharpPINVOKE {
   [DllImport("OCCwrapCSharp")] public static extern void TDF_AttributeList_InsertAfter__SWIG_1(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
   [DllImport("OCCwrapCSharp")] public static extern void TDF_AttributeList_Reverse(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern void delete_TDF_AttributeList_Iterator(HandleRef jarg1);
+  [DllImport("OCCwrapCSharp")] public static extern IntPtr new_TDF_AttributeList_Iterator(HandleRef jarg1);
+  [DllImport("OCCwrapCSharp")] public static extern bool TDF_AttributeList_Iterator_More(HandleRef jarg1);
+  [DllImport("OCCwrapCSharp")] public static extern void TDF_AttributeList_Iterator_Next(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern void delete_TDF_IDList(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_TDF_IDList__SWIG_0(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_TDF_IDList__SWIG_1();
@@ -4185,6 +4204,9 @@ internal class OCCwrapCSharpPINVOKE {
   [DllImport("OCCwrapCSharp")] public static extern void TDF_IDList_InsertAfter__SWIG_1(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
   [DllImport("OCCwrapCSharp")] public static extern void TDF_IDList_Reverse(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern void delete_TDF_IDList_Iterator(HandleRef jarg1);
+  [DllImport("OCCwrapCSharp")] public static extern IntPtr new_TDF_IDList_Iterator(HandleRef jarg1);
+  [DllImport("OCCwrapCSharp")] public static extern bool TDF_IDList_Iterator_More(HandleRef jarg1);
+  [DllImport("OCCwrapCSharp")] public static extern void TDF_IDList_Iterator_Next(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern void delete_TDF_Label(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_TDF_Label();
   [DllImport("OCCwrapCSharp")] public static extern void TDF_Label_Nullify(HandleRef jarg1);
@@ -4263,6 +4285,11 @@ internal class OCCwrapCSharpPINVOKE {
 
   // TopTools
   [DllImport("OCCwrapCSharp")] public static extern void delete_TopTools_DataMapOfShapeShape(HandleRef jarg1);
+  [DllImport("OCCwrapCSharp")] public static extern IntPtr new_TopTools_DataMapOfShapeShape();
+  [DllImport("OCCwrapCSharp")] public static extern IntPtr new_TopTools_HSequenceOfShape();
+  [DllImport("OCCwrapCSharp")] public static extern void TopTools_HSequenceOfShape_Append(HandleRef jarg1, HandleRef jarg2);
+  [DllImport("OCCwrapCSharp")] public static extern int TopTools_HSequenceOfShape_Length(HandleRef jarg1);
+  [DllImport("OCCwrapCSharp")] public static extern IntPtr TopTools_HSequenceOfShape_Value(HandleRef jarg1, int jarg2);
   [DllImport("OCCwrapCSharp")] public static extern void delete_TopTools_ListOfShape(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_TopTools_ListOfShape__SWIG_0(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_TopTools_ListOfShape__SWIG_1();
@@ -4285,8 +4312,12 @@ internal class OCCwrapCSharpPINVOKE {
   [DllImport("OCCwrapCSharp")] public static extern void TopTools_ListOfShape_InsertAfter__SWIG_1(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
   [DllImport("OCCwrapCSharp")] public static extern void TopTools_ListOfShape_Reverse(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern void delete_TopTools_ListOfShape_Iterator(HandleRef jarg1);
+  [DllImport("OCCwrapCSharp")] public static extern IntPtr new_TopTools_ListOfShape_Iterator(HandleRef jarg1);
+  [DllImport("OCCwrapCSharp")] public static extern bool TopTools_ListOfShape_Iterator_More(HandleRef jarg1);
+  [DllImport("OCCwrapCSharp")] public static extern void TopTools_ListOfShape_Iterator_Next(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern void delete_TopTools_SequenceOfShape(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_TopTools_SequenceOfShape();
+  [DllImport("OCCwrapCSharp")] public static extern void TopTools_SequenceOfShape_Append(HandleRef jarg1, HandleRef jarg2);
   [DllImport("OCCwrapCSharp")] public static extern void delete_TopTools_SequenceOfShape_Iterator(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_TopTools_SequenceOfShape_Iterator(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern bool TopTools_SequenceOfShape_Iterator_More(HandleRef jarg1);

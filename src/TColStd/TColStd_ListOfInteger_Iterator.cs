@@ -43,5 +43,18 @@ public class TColStd_ListOfInteger_Iterator : IDisposable {
     }
   }
 
+  public TColStd_ListOfInteger_Iterator(TColStd_ListOfInteger theList) : this(SWIG.OCCwrapCSharpPINVOKE.new_TColStd_ListOfInteger_Iterator(TColStd_ListOfInteger.getCPtr(theList)), true) {
+    if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public bool More() {
+    bool ret = SWIG.OCCwrapCSharpPINVOKE.TColStd_ListOfInteger_Iterator_More(swigCPtr);
+    return ret;
+  }
+
+  public void Next() {
+    SWIG.OCCwrapCSharpPINVOKE.TColStd_ListOfInteger_Iterator_Next(swigCPtr);
+  }
+
 }
 } // namespace TColStd

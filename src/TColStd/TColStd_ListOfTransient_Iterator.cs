@@ -43,5 +43,18 @@ public class TColStd_ListOfTransient_Iterator : IDisposable {
     }
   }
 
+  public TColStd_ListOfTransient_Iterator(TColStd_ListOfTransient theList) : this(SWIG.OCCwrapCSharpPINVOKE.new_TColStd_ListOfTransient_Iterator(TColStd_ListOfTransient.getCPtr(theList)), true) {
+    if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public bool More() {
+    bool ret = SWIG.OCCwrapCSharpPINVOKE.TColStd_ListOfTransient_Iterator_More(swigCPtr);
+    return ret;
+  }
+
+  public void Next() {
+    SWIG.OCCwrapCSharpPINVOKE.TColStd_ListOfTransient_Iterator_Next(swigCPtr);
+  }
+
 }
 } // namespace TColStd

@@ -43,5 +43,18 @@ public class TDF_AttributeList_Iterator : IDisposable {
     }
   }
 
+  public TDF_AttributeList_Iterator(TDF_AttributeList theList) : this(SWIG.OCCwrapCSharpPINVOKE.new_TDF_AttributeList_Iterator(TDF_AttributeList.getCPtr(theList)), true) {
+    if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public bool More() {
+    bool ret = SWIG.OCCwrapCSharpPINVOKE.TDF_AttributeList_Iterator_More(swigCPtr);
+    return ret;
+  }
+
+  public void Next() {
+    SWIG.OCCwrapCSharpPINVOKE.TDF_AttributeList_Iterator_Next(swigCPtr);
+  }
+
 }
 } // namespace TDF

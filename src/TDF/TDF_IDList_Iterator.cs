@@ -43,5 +43,18 @@ public class TDF_IDList_Iterator : IDisposable {
     }
   }
 
+  public TDF_IDList_Iterator(TDF_IDList theList) : this(SWIG.OCCwrapCSharpPINVOKE.new_TDF_IDList_Iterator(TDF_IDList.getCPtr(theList)), true) {
+    if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public bool More() {
+    bool ret = SWIG.OCCwrapCSharpPINVOKE.TDF_IDList_Iterator_More(swigCPtr);
+    return ret;
+  }
+
+  public void Next() {
+    SWIG.OCCwrapCSharpPINVOKE.TDF_IDList_Iterator_Next(swigCPtr);
+  }
+
 }
 } // namespace TDF

@@ -43,5 +43,8 @@ public class TopTools_DataMapOfShapeShape : IDisposable {
     }
   }
 
+  public TopTools_DataMapOfShapeShape() : this(SWIG.OCCwrapCSharpPINVOKE.new_TopTools_DataMapOfShapeShape(), true) {
+  }
+
 }
 } // namespace TopTools

@@ -43,5 +43,18 @@ public class TopTools_ListOfShape_Iterator : IDisposable {
     }
   }
 
+  public TopTools_ListOfShape_Iterator(TopTools_ListOfShape theList) : this(SWIG.OCCwrapCSharpPINVOKE.new_TopTools_ListOfShape_Iterator(TopTools_ListOfShape.getCPtr(theList)), true) {
+    if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
+  }
+
+  public bool More() {
+    bool ret = SWIG.OCCwrapCSharpPINVOKE.TopTools_ListOfShape_Iterator_More(swigCPtr);
+    return ret;
+  }
+
+  public void Next() {
+    SWIG.OCCwrapCSharpPINVOKE.TopTools_ListOfShape_Iterator_Next(swigCPtr);
+  }
+
 }
 } // namespace TopTools

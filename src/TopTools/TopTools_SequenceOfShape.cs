@@ -46,5 +46,10 @@ public class TopTools_SequenceOfShape : IDisposable {
   public TopTools_SequenceOfShape() : this(SWIG.OCCwrapCSharpPINVOKE.new_TopTools_SequenceOfShape(), true) {
   }
 
+  public void Append(TopoDS.TopoDS_Shape theItem) {
+    SWIG.OCCwrapCSharpPINVOKE.TopTools_SequenceOfShape_Append(swigCPtr, TopoDS.TopoDS_Shape.getCPtr(theItem));
+    if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
+  }
+
 }
 } // namespace TopTools
