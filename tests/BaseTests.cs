@@ -144,6 +144,8 @@ public class BaseTests {
     list.InsertBefore(msg, at);
     Message_Printer printer = new Message_PrinterOStream("log.txt", true, Message_Gravity.Message_Warning);
     printer.Send("done", Message_Gravity.Message_Fail, true);
+    var text = new TCollection_ExtendedString("all done");
+    printer.Send(text, Message_Gravity.Message_Info, false);
     var scale = new Message_ProgressScale();
     scale.SetScale(0, 100, 2.5);
     string l = Ptr(Message_ListOfMsg.getCPtr(list)), p = Ptr(printer), a = Ptr(Message_ListOfMsg_Iterator.getCPtr(at));
@@ -157,6 +159,8 @@ public class BaseTests {
       $"Message_ListOfMsg_InsertBefore__SWIG_0({l}, {Ptr(Message_Msg.getCPtr(msg))}, {a})",
       "new_Message_PrinterOStream__SWIG_2(\"log.txt\", true, 2)",
       $"Message_PrinterOStream_Send__SWIG_0({p}, \"done\", 4, true)",
+      "new_TCollection_ExtendedString(\"all done\")",
+      $"Message_PrinterOStream_Send__SWIG_4({p}, {Ptr(TCollection_ExtendedString.getCPtr(text))}, 1, false)",
       "new_Message_ProgressScale()",
       $"Message_ProgressScale_SetScale__SWIG_1({Ptr(Message_ProgressScale.getCPtr(scale))}, 0, 100, 2.5)",
     }, Take());

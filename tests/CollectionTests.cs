@@ -1,6 +1,7 @@
 using System;
 using Bnd;
 using Geom;
+using Geom2d;
 using gp;
 using Poly;
 using Standard;
@@ -8,6 +9,7 @@ using TColGeom;
 using TColGeom2d;
 using TColgp;
 using TColStd;
+using TCollection;
 using TopoDS;
 using TopTools;
 using TShort;
@@ -61,6 +63,9 @@ public class CollectionTests {
     map.Add(7);
     map.Contains(7);
     var other = new TColStd_HPackedMapOfInteger(map);
+    var names = new TColStd_HSequenceOfHExtendedString();
+    var name = new TCollection_HExtendedString("face 1");
+    names.Append(name);
     string s = Ptr(sequence), l = Ptr(TColStd_ListOfInteger.getCPtr(list));
     string m = Ptr(TColStd_PackedMapOfInteger.getCPtr(map)), a = Ptr(TColStd_ListOfInteger_Iterator.getCPtr(at));
     string h = Ptr(TColStd_ListOfTransient.getCPtr(handles));
@@ -81,6 +86,9 @@ public class CollectionTests {
       $"TColStd_PackedMapOfInteger_Add({m}, 7)",
       $"TColStd_PackedMapOfInteger_Contains({m}, 7)",
       $"new_TColStd_HPackedMapOfInteger__SWIG_2({m})",
+      "new_TColStd_HSequenceOfHExtendedString__SWIG_0()",
+      "new_TCollection_HExtendedString(\"face 1\")",
+      $"TColStd_HSequenceOfHExtendedString_Append__SWIG_0({Ptr(names)}, {Ptr(name)})",
     }, Take());
   }
 
@@ -120,41 +128,50 @@ public class CollectionTests {
 
   [Fact]
   public void TColGeomAndTColGeom2dArrays() {
+    var poles = new TColgp_Array1OfPnt(1, 2);
+    var knots = new TColStd_Array1OfReal(1, 2);
+    var multiplicities = new TColStd_Array1OfInteger(1, 2);
+    var bspline2d = new Geom2d_BSplineCurve(new TColgp_Array1OfPnt2d(1, 2), knots, multiplicities, 1);
+    Take();
+    var bspline = new Geom_BSplineCurve(poles, knots, multiplicities, 1);
     var curves = new TColGeom_HArray1OfCurve(1, 2);
-    Geom_Curve curve = curves.Value(1);
-    curves.SetValue(2, curve);
+    curves.SetValue(2, bspline);
+    Geom_Curve curve = curves.Value(2);
     var curves2d = new TColGeom2d_Array1OfCurve(1, 3);
-    curves2d.SetValue(3, curves2d.Value(1));
+    curves2d.SetValue(3, bspline2d);
     string c = Ptr(curves), c2 = Ptr(TColGeom2d_Array1OfCurve.getCPtr(curves2d));
-    string[] record = Take();
     Assert.Equal(new[] {
+      $"new_Geom_BSplineCurve({Ptr(TColgp_Array1OfPnt.getCPtr(poles))}, {Ptr(TColStd_Array1OfReal.getCPtr(knots))}, {Ptr(TColStd_Array1OfInteger.getCPtr(multiplicities))}, 1)",
       "new_TColGeom_HArray1OfCurve__SWIG_1(1, 2)",
-      $"TColGeom_HArray1OfCurve_Value({c}, 1)",
-      $"TColGeom_HArray1OfCurve_SetValue({c}, 2, {Ptr(curve)})",
+      $"TColGeom_HArray1OfCurve_SetValue({c}, 2, {Ptr(bspline)})",
+      $"TColGeom_HArray1OfCurve_Value({c}, 2)",
       "new_TColGeom2d_Array1OfCurve__SWIG_0(1, 3)",
-      $"TColGeom2d_Array1OfCurve_Value({c2}, 1)",
-    }, record[..5]);
-    Assert.StartsWith($"TColGeom2d_Array1OfCurve_SetValue({c2}, 3, 0x", record[5]);
+      $"TColGeom2d_Array1OfCurve_SetValue({c2}, 3, {Ptr(bspline2d)})",
+    }, Take());
+    Assert.NotNull(curve);
   }
 
   [Fact]
   public void BndBoxArrays() {
     var boxes = new Bnd_HArray1OfBox(1, 2);
-    Bnd_Box box = boxes.Value(1);
+    var box = new Bnd_Box();
     boxes.SetValue(2, box);
+    boxes.Value(2);
     string b = Ptr(boxes);
     Assert.Equal(new[] {
       "new_Bnd_HArray1OfBox__SWIG_1(1, 2)",
-      $"Bnd_HArray1OfBox_Value({b}, 1)",
+      "new_Bnd_Box()",
       $"Bnd_HArray1OfBox_SetValue({b}, 2, {Ptr(Bnd_Box.getCPtr(box))})",
+      $"Bnd_HArray1OfBox_Value({b}, 2)",
     }, Take());
   }
 
   [Fact]
   public void PolyTriangleArraysAndPolygonsOnTriangulations() {
     var triangles = new Poly_Array1OfTriangle(1, 2);
-    Poly_Triangle triangle = triangles.Value(2);
+    var triangle = new Poly_Triangle(1, 2, 3);
     triangles.SetValue(1, triangle);
+    triangles.Value(1);
     var nodes = new TColStd_Array1OfInteger(1, 3);
     var polygon = new Poly_PolygonOnTriangulation(nodes);
     polygon.Deflection(0.25);
@@ -162,8 +179,9 @@ public class CollectionTests {
     string t = Ptr(Poly_Array1OfTriangle.getCPtr(triangles)), p = Ptr(polygon);
     Assert.Equal(new[] {
       "new_Poly_Array1OfTriangle__SWIG_0(1, 2)",
-      $"Poly_Array1OfTriangle_Value({t}, 2)",
+      "new_Poly_Triangle(1, 2, 3)",
       $"Poly_Array1OfTriangle_SetValue({t}, 1, {Ptr(Poly_Triangle.getCPtr(triangle))})",
+      $"Poly_Array1OfTriangle_Value({t}, 1)",
       "new_TColStd_Array1OfInteger__SWIG_0(1, 3)",
       $"new_Poly_PolygonOnTriangulation__SWIG_0({Ptr(TColStd_Array1OfInteger.getCPtr(nodes))})",
       $"Poly_PolygonOnTriangulation_Deflection__SWIG_1({p}, 0.25)",

@@ -11,6 +11,7 @@ using ShapeExtend;
 using ShapeFix;
 using ShapeUpgrade;
 using TColGeom;
+using TColgp;
 using TColStd;
 using TopAbs;
 using TopoDS;
@@ -38,7 +39,7 @@ public class HealingTests {
   [Fact]
   public void FreeBoundsAndWireOrderAnalysis() {
     var bounds = new ShapeAnalysis_FreeBounds(shape, 0.01);
-    bounds.GetClosedWires();
+    TopoDS_Compound closed = bounds.GetClosedWires();
     var edges = new TopTools_HSequenceOfShape();
     edges.Append(shape);
     var wires = new TopTools_HSequenceOfShape();
@@ -56,6 +57,7 @@ public class HealingTests {
     Assert.Equal(new[] {
       $"new_ShapeAnalysis_FreeBounds__SWIG_3({S()}, 0.01)",
       $"ShapeAnalysis_FreeBounds_GetClosedWires({b})",
+      $"TopoDS_Compound_SWIGUpcast({Ptr(TopoDS_Compound.getCPtr(closed))})",
       "new_TopTools_HSequenceOfShape()",
       $"TopTools_HSequenceOfShape_Append({e}, {S()})",
       "new_TopTools_HSequenceOfShape()",
@@ -105,7 +107,7 @@ public class HealingTests {
     shellFix.Perform();
     var solidFix = new ShapeFix_Solid();
     solidFix.Status(ShapeExtend_Status.ShapeExtend_DONE2);
-    solidFix.SolidFromShell(shell);
+    TopoDS_Solid solid = solidFix.SolidFromShell(shell);
     string f = Ptr(fix), sh = Ptr(shellFix), so = Ptr(solidFix), w = Ptr(TopoDS_Shell.getCPtr(shell));
     Assert.Equal(new[] {
       "new_ShapeFix_Shape__SWIG_0()",
@@ -118,6 +120,7 @@ public class HealingTests {
       "new_ShapeFix_Solid__SWIG_0()",
       $"ShapeFix_Solid_Status({so}, 2)",
       $"ShapeFix_Solid_SolidFromShell({so}, {w})",
+      $"TopoDS_Solid_SWIGUpcast({Ptr(TopoDS_Solid.getCPtr(solid))})",
     }, Take());
   }
 
@@ -227,25 +230,32 @@ public class HealingTests {
   public void FixingSmallCurves() {
     TopoDS_Edge edge = wedge.Edge(BRepPrim_Direction.BRepPrim_YMin, BRepPrim_Direction.BRepPrim_ZMin);
     TopoDS_Face face = wedge.Face(BRepPrim_Direction.BRepPrim_ZMin);
+    var knots = new TColStd_Array1OfReal(1, 2);
+    var multiplicities = new TColStd_Array1OfInteger(1, 2);
+    var curve = new Geom.Geom_BSplineCurve(new TColgp_Array1OfPnt(1, 2), knots, multiplicities, 1);
+    var curve2d = new Geom2d.Geom2d_BSplineCurve(new TColgp_Array1OfPnt2d(1, 2), knots, multiplicities, 1);
     Take();
     var fix = new ShapeUpgrade_FixSmallCurves();
     fix.Init(edge, face);
     var split = new ShapeUpgrade_SplitCurve3d();
     fix.SetSplitCurve3dTool(split);
     double first = 0, last = 1;
-    fix.Approx(null, null, null, ref first, ref last);
+    fix.Approx(curve, curve2d, curve2d, ref first, ref last);
     string f = Ptr(fix);
     Assert.Equal(new[] {
       "new_ShapeUpgrade_FixSmallCurves()",
       $"ShapeUpgrade_FixSmallCurves_Init({f}, {Ptr(TopoDS_Edge.getCPtr(edge))}, {Ptr(TopoDS_Face.getCPtr(face))})",
       "new_ShapeUpgrade_SplitCurve3d()",
       $"ShapeUpgrade_FixSmallCurves_SetSplitCurve3dTool({f}, {Ptr(split)})",
-      $"ShapeUpgrade_FixSmallCurves_Approx({f}, null, null, null, 0, 1)",
+      $"ShapeUpgrade_FixSmallCurves_Approx({f}, {Ptr(curve)}, {Ptr(curve2d)}, {Ptr(curve2d)}, 0, 1)",
     }, Take());
   }
 
   [Fact]
   public void RestrictionRevolutionDirectModificationAndSweptToElementary() {
+    var bspline = new Geom2d.Geom2d_BSplineCurve(new TColgp_Array1OfPnt2d(1, 2), new TColStd_Array1OfReal(1, 2), new TColStd_Array1OfInteger(1, 2), 1);
+    Take();
+    ShapeCustom_Curve2d.SimplifyBSpline2d(bspline, 1e-3);
     var restriction = new ShapeCustom_BSplineRestriction();
     restriction.SetTol3d(1e-3);
     var registrator = new ShapeExtend_BasicMsgRegistrator();
@@ -255,9 +265,10 @@ public class HealingTests {
     };
     string[] record = Take();
     Assert.Equal(new[] {
+      $"ShapeCustom_Curve2d_SimplifyBSpline2d({Ptr(bspline)}, 0.001)",
       "new_ShapeCustom_BSplineRestriction__SWIG_0()",
       $"ShapeCustom_BSplineRestriction_SetTol3d({Ptr(restriction)}, 0.001)",
-    }, record[..2]);
+    }, record[..3]);
     foreach (ShapeCustom_Modification modification in modifications) {
       modification.SetMsgRegistrator(registrator);
       modification.SendMsg(shape, msg, Message_Gravity.Message_Warning);
@@ -275,6 +286,9 @@ public class HealingTests {
     var composite = new ShapeExtend_CompositeSurface();
     composite.Init(grid, ShapeExtend_Parametrisation.ShapeExtend_Unitary);
     composite.Patch(2, 3);
+    double uFact = 1;
+    var transformation = new gp_Trsf2d();
+    composite.GlobalToLocalTransformation(2, 3, ref uFact, ref transformation);
     Geom.Geom_Surface surface = composite;
     string c = Ptr(composite);
     Assert.Equal(new[] {
@@ -282,6 +296,8 @@ public class HealingTests {
       "new_ShapeExtend_CompositeSurface__SWIG_0()",
       $"ShapeExtend_CompositeSurface_Init__SWIG_0({c}, {Ptr(grid)}, 2)",
       $"ShapeExtend_CompositeSurface_Patch__SWIG_0({c}, 2, 3)",
+      "new_gp_Trsf2d()",
+      $"ShapeExtend_CompositeSurface_GlobalToLocalTransformation({c}, 2, 3, 1, {Ptr(gp_Trsf2d.getCPtr(transformation))})",
     }, Take());
     Assert.Same(composite, surface);
   }

@@ -11,6 +11,8 @@ using BRepPrimAPI;
 using BRepSweep;
 using BRepTools;
 using Geom;
+using Geom2d;
+using GeomAdaptor;
 using GeomAbs;
 using gp;
 using IntCurveSurface;
@@ -22,8 +24,11 @@ using Standard;
 using StlAPI;
 using TColgp;
 using TColStd;
+using TCollection;
 using TDF;
+using TopLoc;
 using TopoDS;
+using TopTools;
 using Xunit;
 using static OCCwrap.Tests.Native;
 
@@ -133,22 +138,27 @@ public class ModellingTests {
 
   [Fact]
   public void IntersectionPolygonsPolyhedraAndDomains() {
+    var surface = new GeomAdaptor_HSurface(new Geom_BezierSurface(new TColgp_Array2OfPnt(1, 2, 1, 2)));
+    Take();
     var curve = new BRepAdaptor_HCompCurve();
     var polygon = new IntCurveSurface_ThePolygonOfHInter(curve, 0, 1, 10);
     polygon.NbSegments();
-    var polyhedron = new IntCurveSurface_ThePolyhedronOfHInter(null, 4, 5, 0, 0, 1, 1);
+    var polyhedron = new IntCurveSurface_ThePolyhedronOfHInter(surface, 4, 5, 0, 0, 1, 1);
     int nbu = 1, nbv = 2;
     polyhedron.Size(ref nbu, ref nbv);
+    polyhedron.DeflectionOnTriangle(surface, 3);
     var point = new gp_Pnt2d(0.5, 1);
     var domain = new IntRes2d_Domain(point, 0.5, 1e-3, true);
     domain.SetEquivalentParameters(0, 6.25);
+    string h = Ptr(IntCurveSurface_ThePolyhedronOfHInter.getCPtr(polyhedron));
     string[] record = Take();
     Assert.Equal(new[] {
       "new_BRepAdaptor_HCompCurve__SWIG_0()",
       $"new_IntCurveSurface_ThePolygonOfHInter__SWIG_1({Ptr(curve)}, 0, 1, 10)",
       $"IntCurveSurface_ThePolygonOfHInter_NbSegments({Ptr(IntCurveSurface_ThePolygonOfHInter.getCPtr(polygon))})",
-      "new_IntCurveSurface_ThePolyhedronOfHInter__SWIG_0(null, 4, 5, 0, 0, 1, 1)",
-      $"IntCurveSurface_ThePolyhedronOfHInter_Size({Ptr(IntCurveSurface_ThePolyhedronOfHInter.getCPtr(polyhedron))}, 1, 2)",
+      $"new_IntCurveSurface_ThePolyhedronOfHInter__SWIG_0({Ptr(surface)}, 4, 5, 0, 0, 1, 1)",
+      $"IntCurveSurface_ThePolyhedronOfHInter_Size({h}, 1, 2)",
+      $"IntCurveSurface_ThePolyhedronOfHInter_DeflectionOnTriangle({h}, {Ptr(surface)}, 3)",
       "new_gp_Pnt2d(0.5, 1)",
       $"new_IntRes2d_Domain__SWIG_2({Ptr(gp_Pnt2d.getCPtr(point))}, 0.5, 0.001, true)",
       $"IntRes2d_Domain_SetEquivalentParameters({Ptr(IntRes2d_Domain.getCPtr(domain))}, 0, 6.25)",
@@ -162,16 +172,26 @@ public class ModellingTests {
     TopoDS_Edge edge = wedge.Edge(BRepPrim_Direction.BRepPrim_XMin, BRepPrim_Direction.BRepPrim_YMax);
     TopoDS_Face face = wedge.Face(BRepPrim_Direction.BRepPrim_ZMax);
     var point = new gp_Pnt(1, 1, 1);
+    var knots = new TColStd_Array1OfReal(1, 2);
+    var multiplicities = new TColStd_Array1OfInteger(1, 2);
+    var curve2d = new Geom2d_BSplineCurve(new TColgp_Array1OfPnt2d(1, 2), knots, multiplicities, 1);
+    var curve = new IntTools_Curve(new Geom_BSplineCurve(new TColgp_Array1OfPnt(1, 2), knots, multiplicities, 1), curve2d, curve2d);
     Take();
     double t = 0.25;
     context.ProjectPointOnEdge(point, edge, ref t);
     context.StatePointFace(face, new gp_Pnt2d(0, 0));
     context.SetPOnSProjectionTolerance(1e-6);
-    string c = Ptr(IntTools_Context.getCPtr(context));
+    context.BndBox(face);
+    context.IsValidBlockForFace(0, 1, curve, face, 1e-7);
+    string c = Ptr(IntTools_Context.getCPtr(context)), f = Ptr(TopoDS_Face.getCPtr(face));
     string[] record = Take();
     Assert.Equal($"IntTools_Context_ProjectPointOnEdge({c}, {Ptr(gp_Pnt.getCPtr(point))}, {Ptr(TopoDS_Edge.getCPtr(edge))}, 0.25)", record[0]);
-    Assert.StartsWith($"IntTools_Context_StatePointFace({c}, {Ptr(TopoDS_Face.getCPtr(face))}, 0x", record[2]);
-    Assert.Equal($"IntTools_Context_SetPOnSProjectionTolerance({c}, 1e-06)", record[3]);
+    Assert.StartsWith($"IntTools_Context_StatePointFace({c}, {f}, 0x", record[2]);
+    Assert.Equal(new[] {
+      $"IntTools_Context_SetPOnSProjectionTolerance({c}, 1e-06)",
+      $"IntTools_Context_BndBox({c}, {f})",
+      $"IntTools_Context_IsValidBlockForFace({c}, 0, 1, {Ptr(IntTools_Curve.getCPtr(curve))}, {f}, 1e-07)",
+    }, record[3..]);
     Assert.Same(context, Parent(context.FClass2d(face)));
     Assert.Same(context, Parent(context.SurfaceData(face)));
     Assert.Same(context, Parent(context.ProjPS(face)));
@@ -222,17 +242,20 @@ public class ModellingTests {
 
   [Fact]
   public void Wedges() {
-    var wedge = new BRepPrim_Wedge(Axes(), 1, 2, 3);
+    gp_Ax2 axes = Axes();
+    var builder = new BRepPrim_Builder();
     Take();
+    var wedge = new BRepPrim_GWedge(builder, axes, 1, 2, 3);
     wedge.Open(BRepPrim_Direction.BRepPrim_YMin);
     wedge.HasFace(BRepPrim_Direction.BRepPrim_YMin);
     wedge.Vertex(BRepPrim_Direction.BRepPrim_XMin, BRepPrim_Direction.BRepPrim_YMax, BRepPrim_Direction.BRepPrim_ZMax);
     string w = Ptr(BRepPrim_GWedge.getCPtr(wedge));
     Assert.Equal(new[] {
+      $"new_BRepPrim_GWedge__SWIG_0({Ptr(BRepPrim_Builder.getCPtr(builder))}, {Ptr(gp_Ax2.getCPtr(axes))}, 1, 2, 3)",
       $"BRepPrim_GWedge_Open({w}, 2)",
       $"BRepPrim_GWedge_HasFace({w}, 2)",
       $"BRepPrim_GWedge_Vertex({w}, 0, 3, 5)",
-    }, Take());
+    }, Take()[..4]);
   }
 
   [Fact]
@@ -242,12 +265,20 @@ public class ModellingTests {
     TopoDS_Edge e2 = wedge.Edge(BRepPrim_Direction.BRepPrim_XMin, BRepPrim_Direction.BRepPrim_ZMin);
     Take();
     var maker = new BRepBuilderAPI_MakeWire(e1, e2);
+    var edges = new TopTools_ListOfShape();
+    edges.Append(e2);
+    maker.Add(edges);
     Assert.Equal(BRepBuilderAPI_WireError.BRepBuilderAPI_WireDone, maker.Error());
     maker.Wire();
-    string m = Ptr(BRepBuilderAPI_MakeWire.getCPtr(maker));
+    string m = Ptr(BRepBuilderAPI_MakeWire.getCPtr(maker)), l = Ptr(TopTools_ListOfShape.getCPtr(edges));
     string[] record = Take();
     Assert.Equal($"new_BRepBuilderAPI_MakeWire__SWIG_2({Ptr(TopoDS_Edge.getCPtr(e1))}, {Ptr(TopoDS_Edge.getCPtr(e2))})", record[0]);
-    Assert.Equal(new[] { $"BRepBuilderAPI_MakeWire_Error({m})", $"BRepBuilderAPI_MakeWire_Wire({m})" }, record[^2..]);
+    Assert.Equal(new[] {
+      $"TopTools_ListOfShape_Append__SWIG_0({l}, {Ptr(TopoDS_Edge.getCPtr(e2))})",
+      $"BRepBuilderAPI_MakeWire_Add__SWIG_2({m}, {l})",
+      $"BRepBuilderAPI_MakeWire_Error({m})",
+      $"BRepBuilderAPI_MakeWire_Wire({m})",
+    }, record[^5..^1]);
   }
 
   [Fact]
@@ -280,17 +311,28 @@ public class ModellingTests {
 
   [Fact]
   public void CompositeCurveAdaptors() {
-    var adaptor = new BRepAdaptor_HCompCurve();
+    var wedge = new BRepPrim_Wedge(Axes(), 1, 1, 1);
+    TopoDS_Wire wire = wedge.Wire(BRepPrim_Direction.BRepPrim_ZMin);
+    TopoDS_Edge edge = wedge.Edge(BRepPrim_Direction.BRepPrim_XMin, BRepPrim_Direction.BRepPrim_YMin);
+    Take();
+    var wireCurve = new BRepAdaptor_CompCurve(wire);
+    var adaptor = new BRepAdaptor_HCompCurve(wireCurve);
     BRepAdaptor_CompCurve curve = adaptor.ChangeCurve();
     adaptor.Set(curve);
-    string a = Ptr(adaptor);
-    Assert.Equal(new[] {
-      "new_BRepAdaptor_HCompCurve__SWIG_0()",
-      $"BRepAdaptor_HCompCurve_ChangeCurve({a})",
-      $"BRepAdaptor_HCompCurve_Set({a}, {Ptr(BRepAdaptor_CompCurve.getCPtr(curve))})",
-    }, Take());
+    var curves = new BRepAdaptor_Array1OfCurve(1, 2);
+    var edgeCurve = new BRepAdaptor_Curve(edge);
+    curves.SetValue(1, edgeCurve);
+    string a = Ptr(adaptor), e = Ptr(BRepAdaptor_Curve.getCPtr(edgeCurve));
+    string[] record = Take();
+    Assert.Equal($"new_BRepAdaptor_CompCurve({Ptr(TopoDS_Wire.getCPtr(wire))})", record[0]);
+    Assert.Equal($"new_BRepAdaptor_HCompCurve__SWIG_1({Ptr(BRepAdaptor_CompCurve.getCPtr(wireCurve))})", record[2]);
+    Assert.Equal($"BRepAdaptor_HCompCurve_Set({a}, {Ptr(BRepAdaptor_CompCurve.getCPtr(curve))})", record[5]);
+    Assert.Equal($"new_BRepAdaptor_Curve({Ptr(TopoDS_Edge.getCPtr(edge))})", record[7]);
+    Assert.Equal($"BRepAdaptor_Array1OfCurve_SetValue({Ptr(BRepAdaptor_Array1OfCurve.getCPtr(curves))}, 1, {e})", record[9]);
     curve.Dispose();
     Assert.Empty(Take());
+    edgeCurve.Dispose();
+    Assert.Equal(new[] { $"delete_BRepAdaptor_Curve({e})" }, Take());
   }
 
   [Fact]
@@ -310,17 +352,21 @@ public class ModellingTests {
   [Fact]
   public void NormalProjection() {
     TopoDS_Shape target = new BRepPrimAPI_MakeCone(1, 0, 2).Shape();
-    TopoDS_Shape wire = new BRepPrimAPI_MakeCone(2, 0, 2).Shape();
+    var wedge = new BRepPrim_Wedge(Axes(), 1, 1, 1);
+    TopoDS_Wire wire = wedge.Wire(BRepPrim_Direction.BRepPrim_ZMax);
+    var curve = new BRepAdaptor_Curve(wedge.Edge(BRepPrim_Direction.BRepPrim_XMin, BRepPrim_Direction.BRepPrim_YMin));
     Take();
     var projection = new BRepAlgo_NormalProjection(target);
     projection.Add(wire);
+    projection.IsElementary(curve);
     projection.SetParams(1e-4, 1e-5, GeomAbs_Shape.GeomAbs_C2, 8, 16);
     projection.Build();
     projection.Projection();
     string p = Ptr(BRepAlgo_NormalProjection.getCPtr(projection));
     Assert.Equal(new[] {
       $"new_BRepAlgo_NormalProjection__SWIG_1({Ptr(TopoDS_Shape.getCPtr(target))})",
-      $"BRepAlgo_NormalProjection_Add({p}, {Ptr(TopoDS_Shape.getCPtr(wire))})",
+      $"BRepAlgo_NormalProjection_Add({p}, {Ptr(TopoDS_Wire.getCPtr(wire))})",
+      $"BRepAlgo_NormalProjection_IsElementary({p}, {Ptr(Adaptor3d.Adaptor3d_Curve.getCPtr(curve))})",
       $"BRepAlgo_NormalProjection_SetParams({p}, 0.0001, 1e-05, 4, 8, 16)",
       $"BRepAlgo_NormalProjection_Build({p})",
       $"BRepAlgo_NormalProjection_Projection({p})",
@@ -331,13 +377,20 @@ public class ModellingTests {
   public void ShapeModifications() {
     var wedge = new BRepPrim_Wedge(Axes(), 1, 1, 1);
     TopoDS_Vertex vertex = wedge.Vertex(BRepPrim_Direction.BRepPrim_XMin, BRepPrim_Direction.BRepPrim_YMin, BRepPrim_Direction.BRepPrim_ZMin);
+    TopoDS_Face face = wedge.Face(BRepPrim_Direction.BRepPrim_ZMin);
     var point = new gp_Pnt(0, 0, 0);
+    var surface = new Geom_BezierSurface(new TColgp_Array2OfPnt(1, 2, 1, 2));
+    var location = new TopLoc_Location();
     BRepTools_Modification modification = BRepTools_Modification.DownCast(new Law_Constant());
     Take();
     double tol = 1e-3;
+    bool revWires = false, revFace = true;
     modification.NewPoint(vertex, ref point, ref tol);
+    modification.NewSurface(face, surface, ref location, ref tol, ref revWires, ref revFace);
+    string m = Ptr(modification);
     Assert.Equal(new[] {
-      $"BRepTools_Modification_NewPoint({Ptr(modification)}, {Ptr(TopoDS_Vertex.getCPtr(vertex))}, {Ptr(gp_Pnt.getCPtr(point))}, 0.001)",
+      $"BRepTools_Modification_NewPoint({m}, {Ptr(TopoDS_Vertex.getCPtr(vertex))}, {Ptr(gp_Pnt.getCPtr(point))}, 0.001)",
+      $"BRepTools_Modification_NewSurface({m}, {Ptr(TopoDS_Face.getCPtr(face))}, {Ptr(surface)}, {Ptr(TopLoc_Location.getCPtr(location))}, 0.001, false, true)",
     }, Take());
   }
 
@@ -355,7 +408,8 @@ public class ModellingTests {
 
   [Fact]
   public void TdfLabelsAttributeListsAndIdLists() {
-    var label = new TDF_Label();
+    var data = new TDF_Data();
+    TDF_Label label = data.Root();
     TDF_Label child = label.FindChild(3, true);
     var attributes = new TDF_AttributeList();
     TDF_Attribute first = attributes.First();
@@ -368,10 +422,13 @@ public class ModellingTests {
     var idAt = new TDF_IDList_Iterator(ids);
     idAt.Next();
     ids.InsertBefore(guid, idAt);
+    var progId = new TCollection_ExtendedString("Doc.Attribute");
+    TDF.TDF.AddLinkGUIDToProgID(guid, progId);
     string l = Ptr(TDF_Label.getCPtr(label)), c = Ptr(TDF_Label.getCPtr(child));
     string a = Ptr(TDF_AttributeList.getCPtr(attributes)), i = Ptr(TDF_IDList.getCPtr(ids)), g = Ptr(Standard_GUID.getCPtr(guid));
     Assert.Equal(new[] {
-      "new_TDF_Label()",
+      "new_TDF_Data()",
+      $"TDF_Data_Root({Ptr(data)})",
       $"TDF_Label_FindChild__SWIG_0({l}, 3, true)",
       "new_TDF_AttributeList__SWIG_1()",
       $"TDF_AttributeList_First({a})",
@@ -384,6 +441,8 @@ public class ModellingTests {
       $"new_TDF_IDList_Iterator({i})",
       $"TDF_IDList_Iterator_Next({Ptr(TDF_IDList_Iterator.getCPtr(idAt))})",
       $"TDF_IDList_InsertBefore__SWIG_0({i}, {g}, {Ptr(TDF_IDList_Iterator.getCPtr(idAt))})",
+      "new_TCollection_ExtendedString(\"Doc.Attribute\")",
+      $"TDF_AddLinkGUIDToProgID({g}, {Ptr(TCollection_ExtendedString.getCPtr(progId))})",
     }, Take());
   }
 

@@ -4,22 +4,17 @@ using System.Runtime.InteropServices;
 namespace BRepAdaptor {
 
 /// <summary>
-/// Wraps a native adaptor that presents the edges of a wire as one curve.
+/// Wraps a native adaptor that presents the edges of a wire as one curve; the base holds the upcast pointer, this class its own.
 /// </summary>
-public class BRepAdaptor_CompCurve : IDisposable {
+public class BRepAdaptor_CompCurve : Adaptor3d.Adaptor3d_Curve {
   private HandleRef swigCPtr;
-  protected bool swigCMemOwn;
-  protected Object swigParent;
 
-  internal BRepAdaptor_CompCurve(IntPtr cPtr, bool cMemoryOwn) {
-    swigCMemOwn = cMemoryOwn;
+  internal BRepAdaptor_CompCurve(IntPtr cPtr, bool cMemoryOwn) : base(SWIG.OCCwrapCSharpPINVOKE.BRepAdaptor_CompCurve_SWIGUpcast(cPtr), cMemoryOwn) {
     swigCPtr = new HandleRef(this, cPtr);
   }
 
-  internal BRepAdaptor_CompCurve(IntPtr cPtr, bool cMemoryOwn, Object Parent) {
-    swigCMemOwn = cMemoryOwn;
+  internal BRepAdaptor_CompCurve(IntPtr cPtr, bool cMemoryOwn, Object Parent) : base(SWIG.OCCwrapCSharpPINVOKE.BRepAdaptor_CompCurve_SWIGUpcast(cPtr), cMemoryOwn, Parent) {
     swigCPtr = new HandleRef(this, cPtr);
-    if (!cMemoryOwn) swigParent = Parent;
   }
 
   internal static HandleRef getCPtr(BRepAdaptor_CompCurve obj) {
@@ -30,7 +25,10 @@ public class BRepAdaptor_CompCurve : IDisposable {
     Dispose();
   }
 
-  public virtual void Dispose() {
+  /// <summary>
+  /// Deletes through its own pointer and clears the ownership flag, so the base deletes nothing again.
+  /// </summary>
+  public override void Dispose() {
     lock(this) {
       if (swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
@@ -40,7 +38,12 @@ public class BRepAdaptor_CompCurve : IDisposable {
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
       GC.SuppressFinalize(this);
+      base.Dispose();
     }
+  }
+
+  public BRepAdaptor_CompCurve(TopoDS.TopoDS_Wire W) : this(SWIG.OCCwrapCSharpPINVOKE.new_BRepAdaptor_CompCurve(TopoDS.TopoDS_Wire.getCPtr(W)), true) {
+    if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
   }
 
 }

@@ -4,22 +4,17 @@ using System.Runtime.InteropServices;
 namespace BRepAdaptor {
 
 /// <summary>
-/// Wraps a native adaptor that presents an edge as a curve in 3D space.
+/// Wraps a native adaptor that presents an edge as a curve in 3D space; the base holds the upcast pointer, this class its own.
 /// </summary>
-public class BRepAdaptor_Curve : IDisposable {
+public class BRepAdaptor_Curve : Adaptor3d.Adaptor3d_Curve {
   private HandleRef swigCPtr;
-  protected bool swigCMemOwn;
-  protected Object swigParent;
 
-  internal BRepAdaptor_Curve(IntPtr cPtr, bool cMemoryOwn) {
-    swigCMemOwn = cMemoryOwn;
+  internal BRepAdaptor_Curve(IntPtr cPtr, bool cMemoryOwn) : base(SWIG.OCCwrapCSharpPINVOKE.BRepAdaptor_Curve_SWIGUpcast(cPtr), cMemoryOwn) {
     swigCPtr = new HandleRef(this, cPtr);
   }
 
-  internal BRepAdaptor_Curve(IntPtr cPtr, bool cMemoryOwn, Object Parent) {
-    swigCMemOwn = cMemoryOwn;
+  internal BRepAdaptor_Curve(IntPtr cPtr, bool cMemoryOwn, Object Parent) : base(SWIG.OCCwrapCSharpPINVOKE.BRepAdaptor_Curve_SWIGUpcast(cPtr), cMemoryOwn, Parent) {
     swigCPtr = new HandleRef(this, cPtr);
-    if (!cMemoryOwn) swigParent = Parent;
   }
 
   internal static HandleRef getCPtr(BRepAdaptor_Curve obj) {
@@ -30,7 +25,10 @@ public class BRepAdaptor_Curve : IDisposable {
     Dispose();
   }
 
-  public virtual void Dispose() {
+  /// <summary>
+  /// Deletes through its own pointer and clears the ownership flag, so the base deletes nothing again.
+  /// </summary>
+  public override void Dispose() {
     lock(this) {
       if (swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
@@ -40,7 +38,12 @@ public class BRepAdaptor_Curve : IDisposable {
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
       GC.SuppressFinalize(this);
+      base.Dispose();
     }
+  }
+
+  public BRepAdaptor_Curve(TopoDS.TopoDS_Edge E) : this(SWIG.OCCwrapCSharpPINVOKE.new_BRepAdaptor_Curve(TopoDS.TopoDS_Edge.getCPtr(E)), true) {
+    if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
   }
 
 }

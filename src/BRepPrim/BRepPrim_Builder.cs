@@ -43,5 +43,8 @@ public class BRepPrim_Builder : IDisposable {
     }
   }
 
+  public BRepPrim_Builder() : this(SWIG.OCCwrapCSharpPINVOKE.new_BRepPrim_Builder(), true) {
+  }
+
 }
 } // namespace BRepPrim

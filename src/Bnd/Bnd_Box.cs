@@ -43,6 +43,12 @@ public class Bnd_Box : IDisposable {
     }
   }
 
+  /// <summary>
+  /// A void box.
+  /// </summary>
+  public Bnd_Box() : this(SWIG.OCCwrapCSharpPINVOKE.new_Bnd_Box(), true) {
+  }
+
   public Bnd_Box MakeCopy() {
     Bnd_Box ret = new Bnd_Box(SWIG.OCCwrapCSharpPINVOKE.Bnd_Box_MakeCopy(swigCPtr), true);
     return ret;

@@ -11,5 +11,9 @@ public class Geom_BSplineCurve : Geom_Curve {
   protected override void disposeUnused() {
   }
 
+  public Geom_BSplineCurve(TColgp.TColgp_Array1OfPnt Poles, TColStd.TColStd_Array1OfReal Knots, TColStd.TColStd_Array1OfInteger Multiplicities, int Degree) : this(SWIG.OCCwrapCSharpPINVOKE.new_Geom_BSplineCurve(TColgp.TColgp_Array1OfPnt.getCPtr(Poles), TColStd.TColStd_Array1OfReal.getCPtr(Knots), TColStd.TColStd_Array1OfInteger.getCPtr(Multiplicities), Degree), true) {
+    if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
+  }
+
 }
 }

@@ -43,5 +43,9 @@ public class IntTools_Curve : IDisposable {
     }
   }
 
+  public IntTools_Curve(Geom.Geom_Curve Curve3d, Geom2d.Geom2d_Curve FirstCurve2d, Geom2d.Geom2d_Curve SecondCurve2d) : this(SWIG.OCCwrapCSharpPINVOKE.new_IntTools_Curve(Standard.Standard_Transient.getCPtr(Curve3d), Standard.Standard_Transient.getCPtr(FirstCurve2d), Standard.Standard_Transient.getCPtr(SecondCurve2d)), true) {
+    if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
+  }
+
 }
 } // namespace IntTools

@@ -43,6 +43,9 @@ public class Poly_Triangle : IDisposable {
     }
   }
 
+  public Poly_Triangle(int N1, int N2, int N3) : this(SWIG.OCCwrapCSharpPINVOKE.new_Poly_Triangle(N1, N2, N3), true) {
+  }
+
   public Poly_Triangle MakeCopy() {
     Poly_Triangle ret = new Poly_Triangle(SWIG.OCCwrapCSharpPINVOKE.Poly_Triangle_MakeCopy(swigCPtr), true);
     return ret;

@@ -203,8 +203,12 @@ internal class OCCwrapCSharpPINVOKE {
   [DllImport("OCCwrapCSharp")] public static extern IntPtr BRepAdaptor_Array1OfCurve_Value(HandleRef jarg1, int jarg2);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr BRepAdaptor_Array1OfCurve_ChangeValue(HandleRef jarg1, int jarg2);
   [DllImport("OCCwrapCSharp")] public static extern void BRepAdaptor_Array1OfCurve_SetValue(HandleRef jarg1, int jarg2, HandleRef jarg3);
+  [DllImport("OCCwrapCSharp")] public static extern IntPtr BRepAdaptor_CompCurve_SWIGUpcast(IntPtr jarg1);
   [DllImport("OCCwrapCSharp")] public static extern void delete_BRepAdaptor_CompCurve(HandleRef jarg1);
+  [DllImport("OCCwrapCSharp")] public static extern IntPtr new_BRepAdaptor_CompCurve(HandleRef jarg1);
+  [DllImport("OCCwrapCSharp")] public static extern IntPtr BRepAdaptor_Curve_SWIGUpcast(IntPtr jarg1);
   [DllImport("OCCwrapCSharp")] public static extern void delete_BRepAdaptor_Curve(HandleRef jarg1);
+  [DllImport("OCCwrapCSharp")] public static extern IntPtr new_BRepAdaptor_Curve(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_BRepAdaptor_HArray1OfCurve__SWIG_0(int jarg1, int jarg2, HandleRef jarg3);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_BRepAdaptor_HArray1OfCurve__SWIG_1(int jarg1, int jarg2);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_BRepAdaptor_HArray1OfCurve__SWIG_2(HandleRef jarg1);
@@ -328,6 +332,7 @@ internal class OCCwrapCSharpPINVOKE {
 
   // BRepPrim
   [DllImport("OCCwrapCSharp")] public static extern void delete_BRepPrim_Builder(HandleRef jarg1);
+  [DllImport("OCCwrapCSharp")] public static extern IntPtr new_BRepPrim_Builder();
   [DllImport("OCCwrapCSharp")] public static extern void delete_BRepPrim_Cone(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern void delete_BRepPrim_GWedge(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_BRepPrim_GWedge__SWIG_0(HandleRef jarg1, HandleRef jarg2, double jarg3, double jarg4, double jarg5);
@@ -428,6 +433,7 @@ internal class OCCwrapCSharpPINVOKE {
   [DllImport("OCCwrapCSharp")] public static extern void Bnd_Array1OfBox_SetValue(HandleRef jarg1, int jarg2, HandleRef jarg3);
   [DllImport("OCCwrapCSharp")] public static extern void delete_Bnd_Box(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr Bnd_Box_MakeCopy(HandleRef jarg1);
+  [DllImport("OCCwrapCSharp")] public static extern IntPtr new_Bnd_Box();
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_Bnd_HArray1OfBox__SWIG_0(int jarg1, int jarg2, HandleRef jarg3);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_Bnd_HArray1OfBox__SWIG_1(int jarg1, int jarg2);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_Bnd_HArray1OfBox__SWIG_2(HandleRef jarg1);
@@ -444,6 +450,7 @@ internal class OCCwrapCSharpPINVOKE {
   [DllImport("OCCwrapCSharp")] public static extern IntPtr Bnd_HArray1OfBox_TypeOf();
 
   // Geom
+  [DllImport("OCCwrapCSharp")] public static extern IntPtr new_Geom_BSplineCurve(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3, int jarg4);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_Geom_BezierSurface__SWIG_0(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_Geom_BezierSurface__SWIG_1(HandleRef jarg1, HandleRef jarg2);
   [DllImport("OCCwrapCSharp")] public static extern void Geom_BezierSurface_ExchangeUV(HandleRef jarg1);
@@ -497,9 +504,15 @@ internal class OCCwrapCSharpPINVOKE {
   [DllImport("OCCwrapCSharp")] public static extern IntPtr Geom_Circle_DownCast(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr Geom_Circle_TypeOf();
 
+  // Geom2d
+  [DllImport("OCCwrapCSharp")] public static extern IntPtr new_Geom2d_BSplineCurve(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3, int jarg4);
+
   // GeomAPI
   [DllImport("OCCwrapCSharp")] public static extern void delete_GeomAPI_ProjectPointOnCurve(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern void delete_GeomAPI_ProjectPointOnSurf(HandleRef jarg1);
+
+  // GeomAdaptor
+  [DllImport("OCCwrapCSharp")] public static extern IntPtr new_GeomAdaptor_HSurface(HandleRef jarg1);
 
   // IFSelect
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_IFSelect_WorkSession();
@@ -736,6 +749,7 @@ internal class OCCwrapCSharpPINVOKE {
   [DllImport("OCCwrapCSharp")] public static extern IntPtr IntTools_Context_DownCast(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr IntTools_Context_TypeOf();
   [DllImport("OCCwrapCSharp")] public static extern void delete_IntTools_Curve(HandleRef jarg1);
+  [DllImport("OCCwrapCSharp")] public static extern IntPtr new_IntTools_Curve(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
   [DllImport("OCCwrapCSharp")] public static extern void delete_IntTools_FClass2d(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern void delete_IntTools_SurfaceRangeLocalizeData(HandleRef jarg1);
 
@@ -1036,6 +1050,7 @@ internal class OCCwrapCSharpPINVOKE {
   [DllImport("OCCwrapCSharp")] public static extern IntPtr Poly_PolygonOnTriangulation_TypeOf();
   [DllImport("OCCwrapCSharp")] public static extern void delete_Poly_Triangle(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr Poly_Triangle_MakeCopy(HandleRef jarg1);
+  [DllImport("OCCwrapCSharp")] public static extern IntPtr new_Poly_Triangle(int jarg1, int jarg2, int jarg3);
 
   // Precision
   [DllImport("OCCwrapCSharp")] public static extern void delete_Precision(HandleRef jarg1);
@@ -4149,7 +4164,9 @@ internal class OCCwrapCSharpPINVOKE {
   [DllImport("OCCwrapCSharp")] public static extern IntPtr TCollection_AsciiString_MakeCopy(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern void delete_TCollection_ExtendedString(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr TCollection_ExtendedString_MakeCopy(HandleRef jarg1);
+  [DllImport("OCCwrapCSharp")] public static extern IntPtr new_TCollection_ExtendedString(string jarg1);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_TCollection_HAsciiString(string jarg1);
+  [DllImport("OCCwrapCSharp")] public static extern IntPtr new_TCollection_HExtendedString(string jarg1);
 
   // TDF
   [DllImport("OCCwrapCSharp")] public static extern void delete_TDF(HandleRef jarg1);
@@ -4182,6 +4199,8 @@ internal class OCCwrapCSharpPINVOKE {
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_TDF_AttributeList_Iterator(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern bool TDF_AttributeList_Iterator_More(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern void TDF_AttributeList_Iterator_Next(HandleRef jarg1);
+  [DllImport("OCCwrapCSharp")] public static extern IntPtr new_TDF_Data();
+  [DllImport("OCCwrapCSharp")] public static extern IntPtr TDF_Data_Root(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern void delete_TDF_IDList(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_TDF_IDList__SWIG_0(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_TDF_IDList__SWIG_1();
@@ -4282,6 +4301,7 @@ internal class OCCwrapCSharpPINVOKE {
 
   // TopLoc
   [DllImport("OCCwrapCSharp")] public static extern void delete_TopLoc_Location(HandleRef jarg1);
+  [DllImport("OCCwrapCSharp")] public static extern IntPtr new_TopLoc_Location();
 
   // TopTools
   [DllImport("OCCwrapCSharp")] public static extern void delete_TopTools_DataMapOfShapeShape(HandleRef jarg1);
@@ -4326,15 +4346,22 @@ internal class OCCwrapCSharpPINVOKE {
   [DllImport("OCCwrapCSharp")] public static extern IntPtr TopTools_SequenceOfShape_Iterator_ChangeValue(HandleRef jarg1);
 
   // TopoDS
+  [DllImport("OCCwrapCSharp")] public static extern IntPtr TopoDS_Compound_SWIGUpcast(IntPtr jarg1);
   [DllImport("OCCwrapCSharp")] public static extern void delete_TopoDS_Compound(HandleRef jarg1);
+  [DllImport("OCCwrapCSharp")] public static extern IntPtr TopoDS_Edge_SWIGUpcast(IntPtr jarg1);
   [DllImport("OCCwrapCSharp")] public static extern void delete_TopoDS_Edge(HandleRef jarg1);
+  [DllImport("OCCwrapCSharp")] public static extern IntPtr TopoDS_Face_SWIGUpcast(IntPtr jarg1);
   [DllImport("OCCwrapCSharp")] public static extern void delete_TopoDS_Face(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern void delete_TopoDS_Shape(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_TopoDS_Shape();
   [DllImport("OCCwrapCSharp")] public static extern IntPtr TopoDS_Shape_MakeCopy(HandleRef jarg1);
+  [DllImport("OCCwrapCSharp")] public static extern IntPtr TopoDS_Shell_SWIGUpcast(IntPtr jarg1);
   [DllImport("OCCwrapCSharp")] public static extern void delete_TopoDS_Shell(HandleRef jarg1);
+  [DllImport("OCCwrapCSharp")] public static extern IntPtr TopoDS_Solid_SWIGUpcast(IntPtr jarg1);
   [DllImport("OCCwrapCSharp")] public static extern void delete_TopoDS_Solid(HandleRef jarg1);
+  [DllImport("OCCwrapCSharp")] public static extern IntPtr TopoDS_Vertex_SWIGUpcast(IntPtr jarg1);
   [DllImport("OCCwrapCSharp")] public static extern void delete_TopoDS_Vertex(HandleRef jarg1);
+  [DllImport("OCCwrapCSharp")] public static extern IntPtr TopoDS_Wire_SWIGUpcast(IntPtr jarg1);
   [DllImport("OCCwrapCSharp")] public static extern void delete_TopoDS_Wire(HandleRef jarg1);
 
   // Transfer
@@ -4403,6 +4430,7 @@ internal class OCCwrapCSharpPINVOKE {
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_gp_Pnt2d(double jarg1, double jarg2);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr gp_Pnt2d_MakeCopy(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern void delete_gp_Trsf2d(HandleRef jarg1);
+  [DllImport("OCCwrapCSharp")] public static extern IntPtr new_gp_Trsf2d();
   [DllImport("OCCwrapCSharp")] public static extern void delete_gp_Vec(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_gp_Vec(double jarg1, double jarg2, double jarg3);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr gp_Vec_MakeCopy(HandleRef jarg1);

@@ -43,6 +43,9 @@ public class TCollection_ExtendedString : IDisposable {
     }
   }
 
+  public TCollection_ExtendedString(string message) : this(SWIG.OCCwrapCSharpPINVOKE.new_TCollection_ExtendedString(message), true) {
+  }
+
   public TCollection_ExtendedString MakeCopy() {
     TCollection_ExtendedString ret = new TCollection_ExtendedString(SWIG.OCCwrapCSharpPINVOKE.TCollection_ExtendedString_MakeCopy(swigCPtr), true);
     return ret;

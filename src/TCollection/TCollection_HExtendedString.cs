@@ -11,5 +11,8 @@ public class TCollection_HExtendedString : MMgt.MMgt_TShared {
   protected override void disposeUnused() {
   }
 
+  public TCollection_HExtendedString(string message) : this(SWIG.OCCwrapCSharpPINVOKE.new_TCollection_HExtendedString(message), true) {
+  }
+
 }
 }

@@ -11,5 +11,16 @@ public class TDF_Data : MMgt.MMgt_TShared {
   protected override void disposeUnused() {
   }
 
+  public TDF_Data() : this(SWIG.OCCwrapCSharpPINVOKE.new_TDF_Data(), true) {
+  }
+
+  /// <summary>
+  /// The framework's root label.
+  /// </summary>
+  public TDF_Label Root() {
+    TDF_Label ret = new TDF_Label(SWIG.OCCwrapCSharpPINVOKE.TDF_Data_Root(swigCPtr), true);
+    return ret;
+  }
+
 }
 }

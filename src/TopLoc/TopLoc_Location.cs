@@ -43,5 +43,11 @@ public class TopLoc_Location : IDisposable {
     }
   }
 
+  /// <summary>
+  /// The identity.
+  /// </summary>
+  public TopLoc_Location() : this(SWIG.OCCwrapCSharpPINVOKE.new_TopLoc_Location(), true) {
+  }
+
 }
 } // namespace TopLoc

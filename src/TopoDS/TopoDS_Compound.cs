@@ -4,22 +4,18 @@ using System.Runtime.InteropServices;
 namespace TopoDS {
 
 /// <summary>
-/// Wraps a native compound: a group of shapes of any type.
+/// Wraps a native compound, a shape that groups shapes of any type: the base holds the upcast
+/// pointer, this class its own.
 /// </summary>
-public class TopoDS_Compound : IDisposable {
+public class TopoDS_Compound : TopoDS_Shape {
   private HandleRef swigCPtr;
-  protected bool swigCMemOwn;
-  protected Object swigParent;
 
-  internal TopoDS_Compound(IntPtr cPtr, bool cMemoryOwn) {
-    swigCMemOwn = cMemoryOwn;
+  internal TopoDS_Compound(IntPtr cPtr, bool cMemoryOwn) : base(SWIG.OCCwrapCSharpPINVOKE.TopoDS_Compound_SWIGUpcast(cPtr), cMemoryOwn) {
     swigCPtr = new HandleRef(this, cPtr);
   }
 
-  internal TopoDS_Compound(IntPtr cPtr, bool cMemoryOwn, Object Parent) {
-    swigCMemOwn = cMemoryOwn;
+  internal TopoDS_Compound(IntPtr cPtr, bool cMemoryOwn, Object Parent) : base(SWIG.OCCwrapCSharpPINVOKE.TopoDS_Compound_SWIGUpcast(cPtr), cMemoryOwn, Parent) {
     swigCPtr = new HandleRef(this, cPtr);
-    if (!cMemoryOwn) swigParent = Parent;
   }
 
   internal static HandleRef getCPtr(TopoDS_Compound obj) {
@@ -30,7 +26,10 @@ public class TopoDS_Compound : IDisposable {
     Dispose();
   }
 
-  public virtual void Dispose() {
+  /// <summary>
+  /// Deletes through its own pointer and clears the ownership flag, so the base deletes nothing again.
+  /// </summary>
+  public override void Dispose() {
     lock(this) {
       if (swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
@@ -40,6 +39,7 @@ public class TopoDS_Compound : IDisposable {
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
       GC.SuppressFinalize(this);
+      base.Dispose();
     }
   }
 

@@ -4,22 +4,17 @@ using System.Runtime.InteropServices;
 namespace TopoDS {
 
 /// <summary>
-/// Wraps a native vertex.
+/// Wraps a native vertex, a kind of shape: the base holds the upcast pointer, this class its own.
 /// </summary>
-public class TopoDS_Vertex : IDisposable {
+public class TopoDS_Vertex : TopoDS_Shape {
   private HandleRef swigCPtr;
-  protected bool swigCMemOwn;
-  protected Object swigParent;
 
-  internal TopoDS_Vertex(IntPtr cPtr, bool cMemoryOwn) {
-    swigCMemOwn = cMemoryOwn;
+  internal TopoDS_Vertex(IntPtr cPtr, bool cMemoryOwn) : base(SWIG.OCCwrapCSharpPINVOKE.TopoDS_Vertex_SWIGUpcast(cPtr), cMemoryOwn) {
     swigCPtr = new HandleRef(this, cPtr);
   }
 
-  internal TopoDS_Vertex(IntPtr cPtr, bool cMemoryOwn, Object Parent) {
-    swigCMemOwn = cMemoryOwn;
+  internal TopoDS_Vertex(IntPtr cPtr, bool cMemoryOwn, Object Parent) : base(SWIG.OCCwrapCSharpPINVOKE.TopoDS_Vertex_SWIGUpcast(cPtr), cMemoryOwn, Parent) {
     swigCPtr = new HandleRef(this, cPtr);
-    if (!cMemoryOwn) swigParent = Parent;
   }
 
   internal static HandleRef getCPtr(TopoDS_Vertex obj) {
@@ -30,7 +25,10 @@ public class TopoDS_Vertex : IDisposable {
     Dispose();
   }
 
-  public virtual void Dispose() {
+  /// <summary>
+  /// Deletes through its own pointer and clears the ownership flag, so the base deletes nothing again.
+  /// </summary>
+  public override void Dispose() {
     lock(this) {
       if (swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
@@ -40,6 +38,7 @@ public class TopoDS_Vertex : IDisposable {
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
       GC.SuppressFinalize(this);
+      base.Dispose();
     }
   }
 

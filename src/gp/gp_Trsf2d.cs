@@ -43,5 +43,8 @@ public class gp_Trsf2d : IDisposable {
     }
   }
 
+  public gp_Trsf2d() : this(SWIG.OCCwrapCSharpPINVOKE.new_gp_Trsf2d(), true) {
+  }
+
 }
 } // namespace gp
