@@ -2,6 +2,7 @@ using System;
 using IFSelect;
 using IGESData;
 using Interface;
+using Message;
 using Standard;
 using StepBasic;
 using StepData;
@@ -30,36 +31,67 @@ public class StepTests {
     var name = new TCollection_HAsciiString("origin");
     var point = new StepGeom_CartesianPoint();
     point.Init3D(name, 1, 2.5, -3);
+    var ratios = new TColStd_HArray1OfReal(1, 3);
+    var axis = new StepGeom_Direction();
+    axis.Init(name, ratios);
     var direction = new StepGeom_Vector();
-    direction.Init(name, null, 2);
+    direction.Init(name, axis, 2);
     var line = new StepGeom_Line();
     line.Init(name, point, direction);
+    var placement = new StepGeom_Axis2Placement3d();
+    placement.Init(name, point, true, axis, false, null);
+    var position = new StepGeom_Axis2Placement();
+    position.SetValue(placement);
     var circle = new StepGeom_Circle();
-    circle.Init(name, new StepGeom_Axis2Placement(), 4);
+    circle.Init(name, position, 4);
+    var trim = new StepGeom_HArray1OfTrimmingSelect(1, 1);
+    var trimming = new StepGeom_TrimmingSelect();
+    trimming.SetValue(point);
+    trim.SetValue(1, trimming);
+    var trimmed = new StepGeom_TrimmedCurve();
+    trimmed.Init(name, line, trim, trim, true, StepGeom_TrimmingPreference.StepGeom_tpCartesian);
+    var boundary = new StepGeom_SurfaceBoundary();
+    var boundaries = new StepGeom_HArray1OfSurfaceBoundary(1, 1);
+    boundaries.SetValue(1, boundary);
     var poles = new StepGeom_HArray1OfCartesianPoint(1, 4);
     var curve = new StepGeom_BSplineCurve();
     curve.Init(name, 3, poles, StepGeom_BSplineCurveForm.StepGeom_bscfUnspecified, StepData_Logical.StepData_LFalse, StepData_Logical.StepData_LUnknown);
-    string n = Ptr(name), p = Ptr(point), v = Ptr(direction), c = Ptr(circle);
+    string n = Ptr(name), p = Ptr(point), d = Ptr(axis), v = Ptr(direction), a = Ptr(StepGeom_Axis2Placement.getCPtr(position));
+    string t = Ptr(StepGeom_TrimmingSelect.getCPtr(trimming)), b = Ptr(StepGeom_SurfaceBoundary.getCPtr(boundary));
     string[] record = Take();
     Assert.Equal(new[] {
       "new_TCollection_HAsciiString(\"origin\")",
       "new_StepGeom_CartesianPoint()",
       $"StepGeom_CartesianPoint_Init3D({p}, {n}, 1, 2.5, -3)",
+      "new_TColStd_HArray1OfReal__SWIG_1(1, 3)",
+      "new_StepGeom_Direction()",
+      $"StepGeom_Direction_Init({d}, {n}, {Ptr(ratios)})",
       "new_StepGeom_Vector()",
-      $"StepGeom_Vector_Init({v}, {n}, null, 2)",
+      $"StepGeom_Vector_Init({v}, {n}, {d}, 2)",
       "new_StepGeom_Line()",
       $"StepGeom_Line_Init({Ptr(line)}, {n}, {p}, {v})",
-      "new_StepGeom_Circle()",
+      "new_StepGeom_Axis2Placement3d()",
+      $"StepGeom_Axis2Placement3d_Init({Ptr(placement)}, {n}, {p}, true, {d}, false, null)",
       "new_StepGeom_Axis2Placement()",
-    }, record[..9]);
-    Assert.StartsWith("StepGeom_Axis2Placement_SWIGUpcast(", record[9]);
-    Assert.StartsWith($"StepGeom_Circle_Init({c}, {n}, 0x", record[10]);
-    Assert.EndsWith(", 4)", record[10]);
-    Assert.Equal(new[] {
+      $"StepGeom_Axis2Placement_SWIGUpcast({a})",
+      $"StepData_SelectType_SetValue({a}, {Ptr(placement)})",
+      "new_StepGeom_Circle()",
+      $"StepGeom_Circle_Init({Ptr(circle)}, {n}, {a}, 4)",
+      "new_StepGeom_HArray1OfTrimmingSelect(1, 1)",
+      "new_StepGeom_TrimmingSelect()",
+      $"StepGeom_TrimmingSelect_SWIGUpcast({t})",
+      $"StepData_SelectType_SetValue({t}, {p})",
+      $"StepGeom_HArray1OfTrimmingSelect_SetValue({Ptr(trim)}, 1, {t})",
+      "new_StepGeom_TrimmedCurve()",
+      $"StepGeom_TrimmedCurve_Init({Ptr(trimmed)}, {n}, {Ptr(line)}, {Ptr(trim)}, {Ptr(trim)}, true, 0)",
+      "new_StepGeom_SurfaceBoundary()",
+      $"StepGeom_SurfaceBoundary_SWIGUpcast({b})",
+      "new_StepGeom_HArray1OfSurfaceBoundary__SWIG_1(1, 1)",
+      $"StepGeom_HArray1OfSurfaceBoundary_SetValue({Ptr(boundaries)}, 1, {b})",
       "new_StepGeom_HArray1OfCartesianPoint__SWIG_1(1, 4)",
       "new_StepGeom_BSplineCurve()",
       $"StepGeom_BSplineCurve_Init({Ptr(curve)}, {n}, 3, {Ptr(poles)}, 5, 0, 2)",
-    }, record[11..]);
+    }, record);
   }
 
   [Fact]
@@ -71,17 +103,25 @@ public class StepTests {
     var edges = new StepShape_HArray1OfOrientedEdge(1, 3);
     var edgeLoop = new StepShape_EdgeLoop();
     edgeLoop.Init(name, edges);
+    var bound = new StepShape_FaceBound();
     var bounds = new StepShape_HArray1OfFaceBound(1, 1);
+    bounds.SetValue(1, bound);
     var face = new StepShape_Face();
     face.Init(name, bounds);
     var faces = new StepShape_HArray1OfFace(1, 6);
     var shell = new StepShape_ClosedShell();
     shell.Init(name, faces);
+    var cavity = new StepShape_OrientedClosedShell();
     var voids = new StepShape_HArray1OfOrientedClosedShell(1, 2);
+    voids.SetValue(2, cavity);
     var solid = new StepShape_BrepWithVoids();
     solid.Init(name, shell, voids);
     solid.NbVoids();
-    string n = Ptr(name);
+    var select = new StepShape_Shell();
+    select.SetValue(shell);
+    var shells = new StepShape_HArray1OfShell(1, 1);
+    shells.SetValue(1, select);
+    string n = Ptr(name), s = Ptr(StepShape_Shell.getCPtr(select));
     Assert.Equal(new[] {
       "new_TCollection_HAsciiString(\"part\")",
       "new_StepShape_Vertex()",
@@ -90,16 +130,25 @@ public class StepTests {
       "new_StepShape_HArray1OfOrientedEdge__SWIG_1(1, 3)",
       "new_StepShape_EdgeLoop()",
       $"StepShape_EdgeLoop_Init({Ptr(edgeLoop)}, {n}, {Ptr(edges)})",
+      "new_StepShape_FaceBound()",
       "new_StepShape_HArray1OfFaceBound(1, 1)",
+      $"StepShape_HArray1OfFaceBound_SetValue({Ptr(bounds)}, 1, {Ptr(bound)})",
       "new_StepShape_Face()",
       $"StepShape_Face_Init({Ptr(face)}, {n}, {Ptr(bounds)})",
       "new_StepShape_HArray1OfFace__SWIG_1(1, 6)",
       "new_StepShape_ClosedShell()",
       $"StepShape_ConnectedFaceSet_Init({Ptr(shell)}, {n}, {Ptr(faces)})",
+      "new_StepShape_OrientedClosedShell()",
       "new_StepShape_HArray1OfOrientedClosedShell(1, 2)",
+      $"StepShape_HArray1OfOrientedClosedShell_SetValue({Ptr(voids)}, 2, {Ptr(cavity)})",
       "new_StepShape_BrepWithVoids()",
       $"StepShape_BrepWithVoids_Init({Ptr(solid)}, {n}, {Ptr(shell)}, {Ptr(voids)})",
       $"StepShape_BrepWithVoids_NbVoids({Ptr(solid)})",
+      "new_StepShape_Shell()",
+      $"StepShape_Shell_SWIGUpcast({s})",
+      $"StepData_SelectType_SetValue({s}, {Ptr(shell)})",
+      "new_StepShape_HArray1OfShell__SWIG_1(1, 1)",
+      $"StepShape_HArray1OfShell_SetValue({Ptr(shells)}, 1, {s})",
     }, Take());
   }
 
@@ -158,12 +207,14 @@ public class StepTests {
   [Fact]
   public void TranslatingShellsEdgeLoopsAndVertexLoopsToShapes() {
     var tool = new StepToTopoDS_Tool();
-    var nmTool = new StepToTopoDS_NMTool();
+    var shapes = new StepToTopoDS_DataMapOfRI();
+    var names = new StepToTopoDS_DataMapOfRINames();
+    var nmTool = new StepToTopoDS_NMTool(shapes, names);
     var shell = new StepShape_ClosedShell();
     var vertexLoop = new StepShape_VertexLoop();
     var bound = new StepShape_FaceBound();
     var plane = new StepGeom_Plane();
-    Take();
+    Assert.Equal($"new_StepToTopoDS_NMTool__SWIG_1({Ptr(StepToTopoDS_DataMapOfRI.getCPtr(shapes))}, {Ptr(StepToTopoDS_DataMapOfRINames.getCPtr(names))})", Take()[3]);
     var shellTranslation = new StepToTopoDS_TranslateShell(shell, tool, nmTool);
     Assert.Equal(StepToTopoDS_TranslateShellError.StepToTopoDS_TranslateShellDone, shellTranslation.Error());
     shellTranslation.Value();
@@ -192,6 +243,8 @@ public class StepTests {
     var model = new StepData_StepModel();
     session.SetModel(model);
     session.NbStartingEntities();
+    var messenger = new Message_Messenger();
+    session.DumpModel(1, messenger);
     string s = Ptr(session);
     Assert.Equal(new[] {
       "STEPControl_Controller_Init()",
@@ -201,6 +254,8 @@ public class StepTests {
       "new_StepData_StepModel()",
       $"IFSelect_WorkSession_SetModel__SWIG_1({s}, {Ptr(model)})",
       $"IFSelect_WorkSession_NbStartingEntities({s})",
+      "new_Message_Messenger()",
+      $"IFSelect_WorkSession_DumpModel({s}, 1, {Ptr(messenger)})",
     }, Take());
     Assert.NotNull(controller);
   }
@@ -214,6 +269,10 @@ public class StepTests {
     var model = new IGESData_IGESModel();
     process.SetModel(model);
     model.AddStartLine("header", 2);
+    var messenger = new Message_Messenger();
+    check.Print(messenger, 1);
+    var checks = new Interface_CheckIterator();
+    model.FillSemanticChecks(checks);
     string c = Ptr(check), p = Ptr(process), m = Ptr(model);
     Assert.Equal(new[] {
       "new_Interface_Check__SWIG_0()",
@@ -223,6 +282,10 @@ public class StepTests {
       "new_IGESData_IGESModel()",
       $"Transfer_TransientProcess_SetModel({p}, {m})",
       $"IGESData_IGESModel_AddStartLine__SWIG_0({m}, \"header\", 2)",
+      "new_Message_Messenger()",
+      $"Interface_Check_Print__SWIG_1({c}, {Ptr(messenger)}, 1)",
+      "new_Interface_CheckIterator()",
+      $"Interface_InterfaceModel_FillSemanticChecks__SWIG_1({m}, {Ptr(Interface_CheckIterator.getCPtr(checks))})",
     }, Take());
   }
 }

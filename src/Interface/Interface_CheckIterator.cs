@@ -43,5 +43,8 @@ public class Interface_CheckIterator : IDisposable {
     }
   }
 
+  public Interface_CheckIterator() : this(SWIG.OCCwrapCSharpPINVOKE.new_Interface_CheckIterator(), true) {
+  }
+
 }
 } // namespace Interface

@@ -11,5 +11,8 @@ public class Message_Messenger : MMgt.MMgt_TShared {
   protected override void disposeUnused() {
   }
 
+  public Message_Messenger() : this(SWIG.OCCwrapCSharpPINVOKE.new_Message_Messenger(), true) {
+  }
+
 }
 }

@@ -801,6 +801,7 @@ internal class OCCwrapCSharpPINVOKE {
   [DllImport("OCCwrapCSharp")] public static extern IntPtr Interface_Check_DownCast(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr Interface_Check_TypeOf();
   [DllImport("OCCwrapCSharp")] public static extern void delete_Interface_CheckIterator(HandleRef jarg1);
+  [DllImport("OCCwrapCSharp")] public static extern IntPtr new_Interface_CheckIterator();
   [DllImport("OCCwrapCSharp")] public static extern void delete_Interface_EntityIterator(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern void delete_Interface_Graph(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern void Interface_InterfaceModel_Destroy(HandleRef jarg1);
@@ -923,6 +924,7 @@ internal class OCCwrapCSharpPINVOKE {
   [DllImport("OCCwrapCSharp")] public static extern void Message_ListOfMsg_InsertAfter__SWIG_1(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
   [DllImport("OCCwrapCSharp")] public static extern void Message_ListOfMsg_Reverse(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern void delete_Message_ListOfMsg_Iterator(HandleRef jarg1);
+  [DllImport("OCCwrapCSharp")] public static extern IntPtr new_Message_Messenger();
   [DllImport("OCCwrapCSharp")] public static extern void delete_Message_Msg(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_Message_Msg();
   [DllImport("OCCwrapCSharp")] public static extern void Message_Printer_Send__SWIG_0(HandleRef jarg1, HandleRef jarg2, int jarg3, bool jarg4);
@@ -1832,6 +1834,7 @@ internal class OCCwrapCSharpPINVOKE {
   [DllImport("OCCwrapCSharp")] public static extern IntPtr StepData_SelectMember_DownCast(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr StepData_SelectMember_TypeOf();
   [DllImport("OCCwrapCSharp")] public static extern void delete_StepData_SelectType(HandleRef jarg1);
+  [DllImport("OCCwrapCSharp")] public static extern void StepData_SelectType_SetValue(HandleRef jarg1, HandleRef jarg2);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_StepData_StepModel();
   [DllImport("OCCwrapCSharp")] public static extern IntPtr StepData_StepModel_Entity(HandleRef jarg1, int jarg2);
   [DllImport("OCCwrapCSharp")] public static extern bool StepData_StepModel_HasHeaderEntity(HandleRef jarg1, HandleRef jarg2);
@@ -2144,6 +2147,8 @@ internal class OCCwrapCSharpPINVOKE {
   [DllImport("OCCwrapCSharp")] public static extern IntPtr StepGeom_DegeneratePcurve_get_type_descriptor();
   [DllImport("OCCwrapCSharp")] public static extern IntPtr StepGeom_DegeneratePcurve_DownCast(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr StepGeom_DegeneratePcurve_TypeOf();
+  [DllImport("OCCwrapCSharp")] public static extern IntPtr new_StepGeom_Direction();
+  [DllImport("OCCwrapCSharp")] public static extern void StepGeom_Direction_Init(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_StepGeom_ElementarySurface();
   [DllImport("OCCwrapCSharp")] public static extern void StepGeom_ElementarySurface_Init(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
   [DllImport("OCCwrapCSharp")] public static extern void StepGeom_ElementarySurface_SetPosition(HandleRef jarg1, HandleRef jarg2);
@@ -2218,6 +2223,8 @@ internal class OCCwrapCSharpPINVOKE {
   [DllImport("OCCwrapCSharp")] public static extern void StepGeom_HArray1OfSurfaceBoundary_SetValue(HandleRef jarg1, int jarg2, HandleRef jarg3);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr StepGeom_HArray1OfSurfaceBoundary_DownCast(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr StepGeom_HArray1OfSurfaceBoundary_TypeOf();
+  [DllImport("OCCwrapCSharp")] public static extern IntPtr new_StepGeom_HArray1OfTrimmingSelect(int jarg1, int jarg2);
+  [DllImport("OCCwrapCSharp")] public static extern void StepGeom_HArray1OfTrimmingSelect_SetValue(HandleRef jarg1, int jarg2, HandleRef jarg3);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_StepGeom_HArray2OfCartesianPoint__SWIG_0(int jarg1, int jarg2, int jarg3, int jarg4, HandleRef jarg5);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_StepGeom_HArray2OfCartesianPoint__SWIG_1(int jarg1, int jarg2, int jarg3, int jarg4);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_StepGeom_HArray2OfCartesianPoint__SWIG_2(HandleRef jarg1);
@@ -2335,7 +2342,9 @@ internal class OCCwrapCSharpPINVOKE {
   [DllImport("OCCwrapCSharp")] public static extern IntPtr StepGeom_SphericalSurface_get_type_descriptor();
   [DllImport("OCCwrapCSharp")] public static extern IntPtr StepGeom_SphericalSurface_DownCast(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr StepGeom_SphericalSurface_TypeOf();
+  [DllImport("OCCwrapCSharp")] public static extern IntPtr StepGeom_SurfaceBoundary_SWIGUpcast(IntPtr jarg1);
   [DllImport("OCCwrapCSharp")] public static extern void delete_StepGeom_SurfaceBoundary(HandleRef jarg1);
+  [DllImport("OCCwrapCSharp")] public static extern IntPtr new_StepGeom_SurfaceBoundary();
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_StepGeom_SurfaceCurve();
   [DllImport("OCCwrapCSharp")] public static extern void StepGeom_SurfaceCurve_Init(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3, HandleRef jarg4, int jarg5);
   [DllImport("OCCwrapCSharp")] public static extern void StepGeom_SurfaceCurve_SetCurve3d(HandleRef jarg1, HandleRef jarg2);
@@ -2775,6 +2784,7 @@ internal class OCCwrapCSharpPINVOKE {
   [DllImport("OCCwrapCSharp")] public static extern IntPtr StepShape_HArray1OfFace_DownCast(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr StepShape_HArray1OfFace_TypeOf();
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_StepShape_HArray1OfFaceBound(int jarg1, int jarg2);
+  [DllImport("OCCwrapCSharp")] public static extern void StepShape_HArray1OfFaceBound_SetValue(HandleRef jarg1, int jarg2, HandleRef jarg3);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_StepShape_HArray1OfGeometricSetSelect__SWIG_0(int jarg1, int jarg2, HandleRef jarg3);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_StepShape_HArray1OfGeometricSetSelect__SWIG_1(int jarg1, int jarg2);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_StepShape_HArray1OfGeometricSetSelect__SWIG_2(HandleRef jarg1);
@@ -2790,6 +2800,7 @@ internal class OCCwrapCSharpPINVOKE {
   [DllImport("OCCwrapCSharp")] public static extern IntPtr StepShape_HArray1OfGeometricSetSelect_DownCast(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr StepShape_HArray1OfGeometricSetSelect_TypeOf();
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_StepShape_HArray1OfOrientedClosedShell(int jarg1, int jarg2);
+  [DllImport("OCCwrapCSharp")] public static extern void StepShape_HArray1OfOrientedClosedShell_SetValue(HandleRef jarg1, int jarg2, HandleRef jarg3);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_StepShape_HArray1OfOrientedEdge__SWIG_0(int jarg1, int jarg2, HandleRef jarg3);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_StepShape_HArray1OfOrientedEdge__SWIG_1(int jarg1, int jarg2);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_StepShape_HArray1OfOrientedEdge__SWIG_2(HandleRef jarg1);
@@ -2877,7 +2888,9 @@ internal class OCCwrapCSharpPINVOKE {
   [DllImport("OCCwrapCSharp")] public static extern IntPtr StepShape_PolyLoop_get_type_descriptor();
   [DllImport("OCCwrapCSharp")] public static extern IntPtr StepShape_PolyLoop_DownCast(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr StepShape_PolyLoop_TypeOf();
+  [DllImport("OCCwrapCSharp")] public static extern IntPtr StepShape_Shell_SWIGUpcast(IntPtr jarg1);
   [DllImport("OCCwrapCSharp")] public static extern void delete_StepShape_Shell(HandleRef jarg1);
+  [DllImport("OCCwrapCSharp")] public static extern IntPtr new_StepShape_Shell();
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_StepShape_ShellBasedSurfaceModel();
   [DllImport("OCCwrapCSharp")] public static extern void StepShape_ShellBasedSurfaceModel_Init(HandleRef jarg1, HandleRef jarg2, HandleRef jarg3);
   [DllImport("OCCwrapCSharp")] public static extern void StepShape_ShellBasedSurfaceModel_SetSbsmBoundary(HandleRef jarg1, HandleRef jarg2);
@@ -2909,7 +2922,9 @@ internal class OCCwrapCSharpPINVOKE {
 
   // StepToTopoDS
   [DllImport("OCCwrapCSharp")] public static extern void delete_StepToTopoDS_DataMapOfRI(HandleRef jarg1);
+  [DllImport("OCCwrapCSharp")] public static extern IntPtr new_StepToTopoDS_DataMapOfRI();
   [DllImport("OCCwrapCSharp")] public static extern void delete_StepToTopoDS_DataMapOfRINames(HandleRef jarg1);
+  [DllImport("OCCwrapCSharp")] public static extern IntPtr new_StepToTopoDS_DataMapOfRINames();
   [DllImport("OCCwrapCSharp")] public static extern void delete_StepToTopoDS_NMTool(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_StepToTopoDS_NMTool__SWIG_0();
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_StepToTopoDS_NMTool__SWIG_1(HandleRef jarg1, HandleRef jarg2);

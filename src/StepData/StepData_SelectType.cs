@@ -43,5 +43,10 @@ public class StepData_SelectType : IDisposable {
     }
   }
 
+  public void SetValue(Standard.Standard_Transient ent) {
+    SWIG.OCCwrapCSharpPINVOKE.StepData_SelectType_SetValue(swigCPtr, Standard.Standard_Transient.getCPtr(ent));
+    if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
+  }
+
 }
 } // namespace StepData

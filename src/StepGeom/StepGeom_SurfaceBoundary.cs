@@ -6,20 +6,15 @@ namespace StepGeom {
 /// <summary>
 /// Wraps a native STEP surface boundary: a boundary curve or a degenerate pcurve.
 /// </summary>
-public class StepGeom_SurfaceBoundary : IDisposable {
+public class StepGeom_SurfaceBoundary : StepData.StepData_SelectType {
   private HandleRef swigCPtr;
-  protected bool swigCMemOwn;
-  protected Object swigParent;
 
-  internal StepGeom_SurfaceBoundary(IntPtr cPtr, bool cMemoryOwn) {
-    swigCMemOwn = cMemoryOwn;
+  internal StepGeom_SurfaceBoundary(IntPtr cPtr, bool cMemoryOwn) : base(SWIG.OCCwrapCSharpPINVOKE.StepGeom_SurfaceBoundary_SWIGUpcast(cPtr), cMemoryOwn) {
     swigCPtr = new HandleRef(this, cPtr);
   }
 
-  internal StepGeom_SurfaceBoundary(IntPtr cPtr, bool cMemoryOwn, Object Parent) {
-    swigCMemOwn = cMemoryOwn;
+  internal StepGeom_SurfaceBoundary(IntPtr cPtr, bool cMemoryOwn, Object Parent) : base(SWIG.OCCwrapCSharpPINVOKE.StepGeom_SurfaceBoundary_SWIGUpcast(cPtr), cMemoryOwn, Parent) {
     swigCPtr = new HandleRef(this, cPtr);
-    if (!cMemoryOwn) swigParent = Parent;
   }
 
   internal static HandleRef getCPtr(StepGeom_SurfaceBoundary obj) {
@@ -30,7 +25,7 @@ public class StepGeom_SurfaceBoundary : IDisposable {
     Dispose();
   }
 
-  public virtual void Dispose() {
+  public override void Dispose() {
     lock(this) {
       if (swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
@@ -40,7 +35,11 @@ public class StepGeom_SurfaceBoundary : IDisposable {
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
       GC.SuppressFinalize(this);
+      base.Dispose();
     }
+  }
+
+  public StepGeom_SurfaceBoundary() : this(SWIG.OCCwrapCSharpPINVOKE.new_StepGeom_SurfaceBoundary(), true) {
   }
 
 }

@@ -14,5 +14,10 @@ public class StepShape_HArray1OfFaceBound : MMgt.MMgt_TShared {
   public StepShape_HArray1OfFaceBound(int theLower, int theUpper) : this(SWIG.OCCwrapCSharpPINVOKE.new_StepShape_HArray1OfFaceBound(theLower, theUpper), true) {
   }
 
+  public void SetValue(int theIndex, StepShape_FaceBound theItem) {
+    SWIG.OCCwrapCSharpPINVOKE.StepShape_HArray1OfFaceBound_SetValue(swigCPtr, theIndex, Standard.Standard_Transient.getCPtr(theItem));
+    if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
+  }
+
 }
 }

@@ -14,5 +14,10 @@ public class StepShape_HArray1OfOrientedClosedShell : MMgt.MMgt_TShared {
   public StepShape_HArray1OfOrientedClosedShell(int theLower, int theUpper) : this(SWIG.OCCwrapCSharpPINVOKE.new_StepShape_HArray1OfOrientedClosedShell(theLower, theUpper), true) {
   }
 
+  public void SetValue(int theIndex, StepShape_OrientedClosedShell theItem) {
+    SWIG.OCCwrapCSharpPINVOKE.StepShape_HArray1OfOrientedClosedShell_SetValue(swigCPtr, theIndex, Standard.Standard_Transient.getCPtr(theItem));
+    if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
+  }
+
 }
 }

@@ -6,20 +6,15 @@ namespace StepShape {
 /// <summary>
 /// Wraps a native STEP shell: an open or a closed shell.
 /// </summary>
-public class StepShape_Shell : IDisposable {
+public class StepShape_Shell : StepData.StepData_SelectType {
   private HandleRef swigCPtr;
-  protected bool swigCMemOwn;
-  protected Object swigParent;
 
-  internal StepShape_Shell(IntPtr cPtr, bool cMemoryOwn) {
-    swigCMemOwn = cMemoryOwn;
+  internal StepShape_Shell(IntPtr cPtr, bool cMemoryOwn) : base(SWIG.OCCwrapCSharpPINVOKE.StepShape_Shell_SWIGUpcast(cPtr), cMemoryOwn) {
     swigCPtr = new HandleRef(this, cPtr);
   }
 
-  internal StepShape_Shell(IntPtr cPtr, bool cMemoryOwn, Object Parent) {
-    swigCMemOwn = cMemoryOwn;
+  internal StepShape_Shell(IntPtr cPtr, bool cMemoryOwn, Object Parent) : base(SWIG.OCCwrapCSharpPINVOKE.StepShape_Shell_SWIGUpcast(cPtr), cMemoryOwn, Parent) {
     swigCPtr = new HandleRef(this, cPtr);
-    if (!cMemoryOwn) swigParent = Parent;
   }
 
   internal static HandleRef getCPtr(StepShape_Shell obj) {
@@ -30,7 +25,7 @@ public class StepShape_Shell : IDisposable {
     Dispose();
   }
 
-  public virtual void Dispose() {
+  public override void Dispose() {
     lock(this) {
       if (swigCPtr.Handle != IntPtr.Zero) {
         if (swigCMemOwn) {
@@ -40,7 +35,11 @@ public class StepShape_Shell : IDisposable {
         swigCPtr = new HandleRef(null, IntPtr.Zero);
       }
       GC.SuppressFinalize(this);
+      base.Dispose();
     }
+  }
+
+  public StepShape_Shell() : this(SWIG.OCCwrapCSharpPINVOKE.new_StepShape_Shell(), true) {
   }
 
 }

@@ -43,5 +43,8 @@ public class StepToTopoDS_DataMapOfRI : IDisposable {
     }
   }
 
+  public StepToTopoDS_DataMapOfRI() : this(SWIG.OCCwrapCSharpPINVOKE.new_StepToTopoDS_DataMapOfRI(), true) {
+  }
+
 }
 } // namespace StepToTopoDS

@@ -43,5 +43,8 @@ public class StepToTopoDS_DataMapOfRINames : IDisposable {
     }
   }
 
+  public StepToTopoDS_DataMapOfRINames() : this(SWIG.OCCwrapCSharpPINVOKE.new_StepToTopoDS_DataMapOfRINames(), true) {
+  }
+
 }
 } // namespace StepToTopoDS
