@@ -112,12 +112,18 @@ public class HealingTests {
     TopoDS_Edge e2 = wedge.Edge(BRepPrim_Direction.BRepPrim_XMin, BRepPrim_Direction.BRepPrim_ZMin);
     TopoDS_Face f1 = wedge.Face(BRepPrim_Direction.BRepPrim_XMin);
     TopoDS_Face f2 = wedge.Face(BRepPrim_Direction.BRepPrim_YMin);
+    TopoDS_Wire wire = wedge.Wire(BRepPrim_Direction.BRepPrim_ZMin);
     string[] first = Take();
     var edges = new ShapeFix_EdgeConnect();
     edges.Add(e1, e2);
     edges.Build();
     var faces = new ShapeFix_FaceConnect();
     faces.Add(f1, f2);
+    var context = new ShapeBuild.ShapeBuild_ReShape();
+    var tool = new ShapeFix_IntersectionTool(context, 0.001);
+    var wireData = new ShapeExtend_WireData(wire);
+    int split = 0, cut = 0, removed = 0;
+    tool.FixSelfIntersectWire(wireData, f1, ref split, ref cut, ref removed);
     string e = Ptr(ShapeFix_EdgeConnect.getCPtr(edges)), f = Ptr(ShapeFix_FaceConnect.getCPtr(faces));
     Assert.Equal($"new_ShapeFix_FreeBounds__SWIG_1({S()}, 0.1, 0.2, true, false)", first[0]);
     Assert.Equal($"ShapeFix_FreeBounds_GetShape({Ptr(ShapeFix_FreeBounds.getCPtr(freeBounds))})", first[1]);
@@ -127,31 +133,49 @@ public class HealingTests {
       $"ShapeFix_EdgeConnect_Build({e})",
       "new_ShapeFix_FaceConnect()",
       $"ShapeFix_FaceConnect_Add({f}, {Ptr(TopoDS_Face.getCPtr(f1))}, {Ptr(TopoDS_Face.getCPtr(f2))})",
+      "new_ShapeBuild_ReShape()",
+      $"new_ShapeFix_IntersectionTool__SWIG_1({Ptr(context)}, 0.001)",
+      $"new_ShapeExtend_WireData({Ptr(TopoDS_Wire.getCPtr(wire))})",
+      $"ShapeFix_IntersectionTool_FixSelfIntersectWire({Ptr(ShapeFix_IntersectionTool.getCPtr(tool))}, {Ptr(wireData)}, {Ptr(TopoDS_Face.getCPtr(f1))}, 0, 0, 0)",
     }, Take());
   }
 
   [Fact]
   public void DividingAndConvertingShapes() {
+    TopoDS_Face face = wedge.Face(BRepPrim_Direction.BRepPrim_XMin);
+    Take();
     var byAngle = new ShapeUpgrade_ShapeDivideAngle(0.5, shape);
     ShapeUpgrade_ShapeDivide divider = byAngle;
     divider.Perform();
+    TopoDS_Shape divided = divider.Result();
     var toBezier = new ShapeUpgrade_ShapeConvertToBezier(shape);
     divider = toBezier;
     divider.Perform(true);
     var byArea = new ShapeUpgrade_ShapeDivideArea(shape);
     var closedEdges = new ShapeUpgrade_ShapeDivideClosedEdges(shape);
+    ShapeUpgrade_FaceDivide faceDivide = new ShapeUpgrade_ClosedFaceDivide(face);
+    faceDivide.Perform();
+    faceDivide.Result();
     string[] record = Take();
+    string a = Ptr(ShapeUpgrade_ShapeDivide.getCPtr(byAngle)), d = Ptr(TopoDS_Shape.getCPtr(divided));
     Assert.Equal($"new_ShapeUpgrade_ShapeDivideAngle__SWIG_1(0.5, {S()})", record[0]);
-    Assert.Equal($"ShapeUpgrade_ShapeDivide_Perform__SWIG_1({Ptr(ShapeUpgrade_ShapeDivide.getCPtr(byAngle))})", record[2]);
-    Assert.Equal($"new_ShapeUpgrade_ShapeConvertToBezier__SWIG_1({S()})", record[3]);
-    Assert.Equal($"ShapeUpgrade_ShapeConvertToBezier_Perform__SWIG_0({Ptr(ShapeUpgrade_ShapeConvertToBezier.getCPtr(toBezier))}, true)", record[5]);
-    Assert.Equal($"new_ShapeUpgrade_ShapeDivideArea__SWIG_1({S()})", record[6]);
-    Assert.Equal($"new_ShapeUpgrade_ShapeDivideClosedEdges({S()})", record[8]);
+    Assert.Equal(new[] { $"ShapeUpgrade_ShapeDivide_Perform__SWIG_1({a})", $"ShapeUpgrade_ShapeDivide_Result({a})" }, record[2..4]);
+    Assert.Equal($"new_ShapeUpgrade_ShapeConvertToBezier__SWIG_1({S()})", record[4]);
+    Assert.Equal($"ShapeUpgrade_ShapeConvertToBezier_Perform__SWIG_0({Ptr(ShapeUpgrade_ShapeConvertToBezier.getCPtr(toBezier))}, true)", record[6]);
+    Assert.Equal($"new_ShapeUpgrade_ShapeDivideArea__SWIG_1({S()})", record[7]);
+    Assert.Equal($"new_ShapeUpgrade_ShapeDivideClosedEdges({S()})", record[9]);
+    Assert.Equal(new[] {
+      $"new_ShapeUpgrade_ClosedFaceDivide__SWIG_1({Ptr(TopoDS_Face.getCPtr(face))})",
+      $"ShapeUpgrade_FaceDivide_Perform({Ptr(faceDivide)})",
+      $"ShapeUpgrade_FaceDivide_Result({Ptr(faceDivide)})",
+    }, record[11..]);
     byArea.Dispose();
     closedEdges.Dispose();
+    divided.Dispose();
     Assert.Equal(new[] {
-      $"delete_ShapeUpgrade_ShapeDivideArea({record[7][(record[7].IndexOf('(') + 1)..^1]})",
-      $"delete_ShapeUpgrade_ShapeDivideClosedEdges({record[9][(record[9].IndexOf('(') + 1)..^1]})",
+      $"delete_ShapeUpgrade_ShapeDivideArea({record[8][(record[8].IndexOf('(') + 1)..^1]})",
+      $"delete_ShapeUpgrade_ShapeDivideClosedEdges({record[10][(record[10].IndexOf('(') + 1)..^1]})",
+      $"delete_TopoDS_Shape({d})",
     }, Take());
   }
 
@@ -178,28 +202,42 @@ public class HealingTests {
   public void SplittingCurvesAndSurfaces() {
     var curves = new TColGeom_HArray1OfCurve(1, 1);
     Geom.Geom_Curve curve = curves.Value(1);
+    Geom2d.Geom2d_Curve curve2d = new TColGeom2d.TColGeom2d_HArray1OfCurve(1, 1).Value(1);
+    Geom.Geom_Surface surface = new TColGeom_HArray1OfSurface(1, 1).Value(1);
     Take();
     var splitter = new ShapeUpgrade_SplitCurve3d();
     splitter.Init(curve, 0, 2.5);
+    splitter.Perform(true);
     splitter.GetCurves();
+    var bezier2d = new ShapeUpgrade_ConvertCurve2dToBezier();
+    bezier2d.Init(curve2d, 1, 2);
     ShapeUpgrade_SplitSurface surfaces = new ShapeUpgrade_SplitSurfaceArea();
     surfaces.Compute(true);
     surfaces = new ShapeUpgrade_SplitSurfaceAngle(0.75);
+    surfaces.Init(surface);
     surfaces.Compute();
-    string s = Ptr(splitter);
+    surfaces.Perform(false);
+    ShapeExtend_CompositeSurface result = surfaces.ResSurfaces();
+    string s = Ptr(splitter), b = Ptr(bezier2d), p = Ptr(surfaces);
     string[] record = Take();
     Assert.Equal(new[] {
       "new_ShapeUpgrade_SplitCurve3d()",
       $"ShapeUpgrade_SplitCurve3d_Init__SWIG_1({s}, {Ptr(curve)}, 0, 2.5)",
+      $"ShapeUpgrade_SplitCurve_Perform({s}, true)",
       $"ShapeUpgrade_SplitCurve3d_GetCurves({s})",
+      "new_ShapeUpgrade_ConvertCurve2dToBezier()",
+      $"ShapeUpgrade_SplitCurve2d_Init({b}, {Ptr(curve2d)}, 1, 2)",
       "new_ShapeUpgrade_SplitSurfaceArea()",
-    }, record[..4]);
-    Assert.StartsWith("ShapeUpgrade_SplitSurfaceArea_Compute__SWIG_0(0x", record[4]);
-    Assert.EndsWith(", true)", record[4]);
+    }, record[..7]);
+    Assert.StartsWith("ShapeUpgrade_SplitSurfaceArea_Compute__SWIG_0(0x", record[7]);
+    Assert.EndsWith(", true)", record[7]);
     Assert.Equal(new[] {
       "new_ShapeUpgrade_SplitSurfaceAngle(0.75)",
-      $"ShapeUpgrade_SplitSurface_Compute__SWIG_1({Ptr(surfaces)})",
-    }, record[5..]);
+      $"ShapeUpgrade_SplitSurface_Init({p}, {Ptr(surface)})",
+      $"ShapeUpgrade_SplitSurface_Compute__SWIG_1({p})",
+      $"ShapeUpgrade_SplitSurface_Perform({p}, false)",
+      $"ShapeUpgrade_SplitSurface_ResSurfaces({p})",
+    }, record[8..]);
   }
 
   [Fact]

@@ -1282,6 +1282,9 @@ internal class OCCwrapCSharpPINVOKE {
   [DllImport("OCCwrapCSharp")] public static extern int ShapeAnalysis_WireOrder_NbCouples(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern void ShapeAnalysis_WireOrder_Couple(HandleRef jarg1, int jarg2, ref int jarg3, ref int jarg4);
 
+  // ShapeBuild
+  [DllImport("OCCwrapCSharp")] public static extern IntPtr new_ShapeBuild_ReShape();
+
   // ShapeCustom
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_ShapeCustom_BSplineRestriction__SWIG_0();
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_ShapeCustom_BSplineRestriction__SWIG_1(bool jarg1, bool jarg2, bool jarg3, double jarg4, double jarg5, int jarg6, int jarg7, int jarg8, int jarg9, bool jarg10, bool jarg11);
@@ -1429,6 +1432,7 @@ internal class OCCwrapCSharpPINVOKE {
   [DllImport("OCCwrapCSharp")] public static extern IntPtr ShapeExtend_MsgRegistrator_get_type_descriptor();
   [DllImport("OCCwrapCSharp")] public static extern IntPtr ShapeExtend_MsgRegistrator_DownCast(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr ShapeExtend_MsgRegistrator_TypeOf();
+  [DllImport("OCCwrapCSharp")] public static extern IntPtr new_ShapeExtend_WireData(HandleRef jarg1);
 
   // ShapeFix
   [DllImport("OCCwrapCSharp")] public static extern void delete_ShapeFix_EdgeConnect(HandleRef jarg1);
@@ -1549,6 +1553,8 @@ internal class OCCwrapCSharpPINVOKE {
   [DllImport("OCCwrapCSharp")] public static extern IntPtr ShapeUpgrade_ConvertCurve3dToBezier_get_type_descriptor();
   [DllImport("OCCwrapCSharp")] public static extern IntPtr ShapeUpgrade_ConvertCurve3dToBezier_DownCast(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr ShapeUpgrade_ConvertCurve3dToBezier_TypeOf();
+  [DllImport("OCCwrapCSharp")] public static extern bool ShapeUpgrade_FaceDivide_Perform(HandleRef jarg1);
+  [DllImport("OCCwrapCSharp")] public static extern IntPtr ShapeUpgrade_FaceDivide_Result(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_ShapeUpgrade_FaceDivideArea__SWIG_0();
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_ShapeUpgrade_FaceDivideArea__SWIG_1(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern double ShapeUpgrade_FaceDivideArea_MaxArea(HandleRef jarg1);
@@ -1625,6 +1631,7 @@ internal class OCCwrapCSharpPINVOKE {
   [DllImport("OCCwrapCSharp")] public static extern void delete_ShapeUpgrade_ShapeDivide(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern bool ShapeUpgrade_ShapeDivide_Perform__SWIG_0(HandleRef jarg1, bool jarg2);
   [DllImport("OCCwrapCSharp")] public static extern bool ShapeUpgrade_ShapeDivide_Perform__SWIG_1(HandleRef jarg1);
+  [DllImport("OCCwrapCSharp")] public static extern IntPtr ShapeUpgrade_ShapeDivide_Result(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr ShapeUpgrade_ShapeDivideAngle_SWIGUpcast(IntPtr jarg1);
   [DllImport("OCCwrapCSharp")] public static extern void delete_ShapeUpgrade_ShapeDivideAngle(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_ShapeUpgrade_ShapeDivideAngle__SWIG_0(double jarg1);
@@ -1641,6 +1648,8 @@ internal class OCCwrapCSharpPINVOKE {
   [DllImport("OCCwrapCSharp")] public static extern void delete_ShapeUpgrade_ShapeDivideClosedEdges(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_ShapeUpgrade_ShapeDivideClosedEdges(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern void ShapeUpgrade_ShapeDivideClosedEdges_SetNbSplitPoints(HandleRef jarg1, int jarg2);
+  [DllImport("OCCwrapCSharp")] public static extern void ShapeUpgrade_SplitCurve_Perform(HandleRef jarg1, bool jarg2);
+  [DllImport("OCCwrapCSharp")] public static extern void ShapeUpgrade_SplitCurve2d_Init(HandleRef jarg1, HandleRef jarg2, double jarg3, double jarg4);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_ShapeUpgrade_SplitCurve3d();
   [DllImport("OCCwrapCSharp")] public static extern void ShapeUpgrade_SplitCurve3d_Init__SWIG_0(HandleRef jarg1, HandleRef jarg2);
   [DllImport("OCCwrapCSharp")] public static extern void ShapeUpgrade_SplitCurve3d_Init__SWIG_1(HandleRef jarg1, HandleRef jarg2, double jarg3, double jarg4);
@@ -1657,8 +1666,11 @@ internal class OCCwrapCSharpPINVOKE {
   [DllImport("OCCwrapCSharp")] public static extern IntPtr ShapeUpgrade_SplitCurve3dContinuity_get_type_descriptor();
   [DllImport("OCCwrapCSharp")] public static extern IntPtr ShapeUpgrade_SplitCurve3dContinuity_DownCast(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr ShapeUpgrade_SplitCurve3dContinuity_TypeOf();
+  [DllImport("OCCwrapCSharp")] public static extern void ShapeUpgrade_SplitSurface_Init(HandleRef jarg1, HandleRef jarg2);
   [DllImport("OCCwrapCSharp")] public static extern void ShapeUpgrade_SplitSurface_Compute__SWIG_0(HandleRef jarg1, bool jarg2);
   [DllImport("OCCwrapCSharp")] public static extern void ShapeUpgrade_SplitSurface_Compute__SWIG_1(HandleRef jarg1);
+  [DllImport("OCCwrapCSharp")] public static extern void ShapeUpgrade_SplitSurface_Perform(HandleRef jarg1, bool jarg2);
+  [DllImport("OCCwrapCSharp")] public static extern IntPtr ShapeUpgrade_SplitSurface_ResSurfaces(HandleRef jarg1);
   [DllImport("OCCwrapCSharp")] public static extern IntPtr new_ShapeUpgrade_SplitSurfaceAngle(double jarg1);
   [DllImport("OCCwrapCSharp")] public static extern void ShapeUpgrade_SplitSurfaceAngle_SetMaxAngle(HandleRef jarg1, double jarg2);
   [DllImport("OCCwrapCSharp")] public static extern double ShapeUpgrade_SplitSurfaceAngle_MaxAngle(HandleRef jarg1);

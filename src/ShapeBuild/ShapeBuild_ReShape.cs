@@ -11,5 +11,8 @@ public class ShapeBuild_ReShape : MMgt.MMgt_TShared {
   protected override void disposeUnused() {
   }
 
+  public ShapeBuild_ReShape() : this(SWIG.OCCwrapCSharpPINVOKE.new_ShapeBuild_ReShape(), true) {
+  }
+
 }
 }

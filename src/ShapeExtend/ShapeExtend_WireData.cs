@@ -11,5 +11,9 @@ public class ShapeExtend_WireData : MMgt.MMgt_TShared {
   protected override void disposeUnused() {
   }
 
+  public ShapeExtend_WireData(TopoDS.TopoDS_Wire wire) : this(SWIG.OCCwrapCSharpPINVOKE.new_ShapeExtend_WireData(TopoDS.TopoDS_Wire.getCPtr(wire)), true) {
+    if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
+  }
+
 }
 }

@@ -11,5 +11,15 @@ public class ShapeUpgrade_FaceDivide : ShapeUpgrade_Tool {
   protected override void disposeUnused() {
   }
 
+  public virtual bool Perform() {
+    bool ret = SWIG.OCCwrapCSharpPINVOKE.ShapeUpgrade_FaceDivide_Perform(swigCPtr);
+    return ret;
+  }
+
+  public TopoDS.TopoDS_Shape Result() {
+    TopoDS.TopoDS_Shape ret = new TopoDS.TopoDS_Shape(SWIG.OCCwrapCSharpPINVOKE.ShapeUpgrade_FaceDivide_Result(swigCPtr), true);
+    return ret;
+  }
+
 }
 }

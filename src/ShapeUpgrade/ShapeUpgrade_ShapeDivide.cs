@@ -53,5 +53,10 @@ public class ShapeUpgrade_ShapeDivide : IDisposable {
     return ret;
   }
 
+  public TopoDS.TopoDS_Shape Result() {
+    TopoDS.TopoDS_Shape ret = new TopoDS.TopoDS_Shape(SWIG.OCCwrapCSharpPINVOKE.ShapeUpgrade_ShapeDivide_Result(swigCPtr), true);
+    return ret;
+  }
+
 }
 } // namespace ShapeUpgrade

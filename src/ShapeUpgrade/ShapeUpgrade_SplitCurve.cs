@@ -11,5 +11,9 @@ public class ShapeUpgrade_SplitCurve : MMgt.MMgt_TShared {
   protected override void disposeUnused() {
   }
 
+  public virtual void Perform(bool Segment) {
+    SWIG.OCCwrapCSharpPINVOKE.ShapeUpgrade_SplitCurve_Perform(swigCPtr, Segment);
+  }
+
 }
 }

@@ -11,5 +11,10 @@ public class ShapeUpgrade_SplitCurve2d : ShapeUpgrade_SplitCurve {
   protected override void disposeUnused() {
   }
 
+  public void Init(Geom2d.Geom2d_Curve C, double First, double Last) {
+    SWIG.OCCwrapCSharpPINVOKE.ShapeUpgrade_SplitCurve2d_Init(swigCPtr, Standard.Standard_Transient.getCPtr(C), First, Last);
+    if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
+  }
+
 }
 }

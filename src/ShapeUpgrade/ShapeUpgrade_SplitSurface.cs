@@ -11,12 +11,26 @@ public class ShapeUpgrade_SplitSurface : MMgt.MMgt_TShared {
   protected override void disposeUnused() {
   }
 
+  public void Init(Geom.Geom_Surface S) {
+    SWIG.OCCwrapCSharpPINVOKE.ShapeUpgrade_SplitSurface_Init(swigCPtr, Standard.Standard_Transient.getCPtr(S));
+    if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
+  }
+
   public virtual void Compute(bool Segment) {
     SWIG.OCCwrapCSharpPINVOKE.ShapeUpgrade_SplitSurface_Compute__SWIG_0(swigCPtr, Segment);
   }
 
   public virtual void Compute() {
     SWIG.OCCwrapCSharpPINVOKE.ShapeUpgrade_SplitSurface_Compute__SWIG_1(swigCPtr);
+  }
+
+  public virtual void Perform(bool Segment) {
+    SWIG.OCCwrapCSharpPINVOKE.ShapeUpgrade_SplitSurface_Perform(swigCPtr, Segment);
+  }
+
+  public ShapeExtend.ShapeExtend_CompositeSurface ResSurfaces() {
+    ShapeExtend.ShapeExtend_CompositeSurface ret = new ShapeExtend.ShapeExtend_CompositeSurface(SWIG.OCCwrapCSharpPINVOKE.ShapeUpgrade_SplitSurface_ResSurfaces(swigCPtr), true);
+    return ret;
   }
 
 }
