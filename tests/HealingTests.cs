@@ -242,6 +242,9 @@ public class HealingTests {
     surfaces.Compute();
     surfaces.Perform(false);
     ShapeExtend_CompositeSurface result = surfaces.ResSurfaces();
+    var wires = new ShapeUpgrade_WireDivide();
+    var location = new TopLoc.TopLoc_Location();
+    wires.SetSurface(result, location);
     string s = Ptr(splitter), b = Ptr(bezier2d), p = Ptr(surfaces);
     string[] record = Take();
     Assert.Equal(new[] {
@@ -261,6 +264,9 @@ public class HealingTests {
       $"ShapeUpgrade_SplitSurface_Compute__SWIG_1({p})",
       $"ShapeUpgrade_SplitSurface_Perform({p}, false)",
       $"ShapeUpgrade_SplitSurface_ResSurfaces({p})",
+      "new_ShapeUpgrade_WireDivide()",
+      "new_TopLoc_Location()",
+      $"ShapeUpgrade_WireDivide_SetSurface__SWIG_1({Ptr(wires)}, {Ptr(result)}, {Ptr(TopLoc.TopLoc_Location.getCPtr(location))})",
     }, record[8..]);
   }
 
