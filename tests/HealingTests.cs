@@ -178,6 +178,7 @@ public class HealingTests {
     faceDivide.Result();
     string[] record = Take();
     string a = Ptr(ShapeUpgrade_ShapeDivide.getCPtr(byAngle)), d = Ptr(TopoDS_Shape.getCPtr(divided));
+    string ar = Ptr(ShapeUpgrade_ShapeDivideArea.getCPtr(byArea)), ce = Ptr(ShapeUpgrade_ShapeDivideClosedEdges.getCPtr(closedEdges));
     Assert.Equal($"new_ShapeUpgrade_ShapeDivideAngle__SWIG_1(0.5, {S()})", record[0]);
     Assert.Equal(new[] { $"ShapeUpgrade_ShapeDivide_Perform__SWIG_1({a})", $"ShapeUpgrade_ShapeDivide_Result({a})" }, record[2..4]);
     Assert.Equal($"new_ShapeUpgrade_ShapeConvertToBezier__SWIG_1({S()})", record[4]);
@@ -193,8 +194,8 @@ public class HealingTests {
     closedEdges.Dispose();
     divided.Dispose();
     Assert.Equal(new[] {
-      $"delete_ShapeUpgrade_ShapeDivideArea({record[8][(record[8].IndexOf('(') + 1)..^1]})",
-      $"delete_ShapeUpgrade_ShapeDivideClosedEdges({record[10][(record[10].IndexOf('(') + 1)..^1]})",
+      $"delete_ShapeUpgrade_ShapeDivideArea({ar})",
+      $"delete_ShapeUpgrade_ShapeDivideClosedEdges({ce})",
       $"delete_TopoDS_Shape({d})",
     }, Take());
   }
