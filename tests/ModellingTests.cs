@@ -279,6 +279,8 @@ public class ModellingTests {
       $"BRepBuilderAPI_MakeWire_Error({m})",
       $"BRepBuilderAPI_MakeWire_Wire({m})",
     }, record[^5..^1]);
+    OCCwrapStub_FailNext("StdFail_NotDone");
+    Assert.Equal("StdFail_NotDone", Assert.Throws<ApplicationException>(() => maker.Check()).Message);
   }
 
   [Fact]

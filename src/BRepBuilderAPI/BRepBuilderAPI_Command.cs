@@ -55,11 +55,12 @@ public class BRepBuilderAPI_Command : global::System.IDisposable {
   }
 
   /// <summary>
-  /// Check makes a native call that may report failure when IsDone is false; no pending exception
+  /// Check makes a native call that may report failure when IsDone is false; a pending exception
   /// is rethrown here.
   /// </summary>
   public void Check() {
     SWIG.OCCwrapCSharpPINVOKE.BRepBuilderAPI_Command_Check(swigCPtr);
+    if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
   }
 
 }
