@@ -78,6 +78,8 @@ public class ModellingTests {
       $"Geom_Circle_Circ({h})",
     }, Take());
     Assert.NotNull(c);
+    OCCwrapStub_FailNext("Standard_ConstructionError");
+    Assert.Equal("Standard_ConstructionError", Assert.Throws<ApplicationException>(() => circle.SetRadius(-1)).Message);
   }
 
   [Fact]

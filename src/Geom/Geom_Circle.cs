@@ -21,10 +21,10 @@ namespace Geom {
             if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve();
         }
         /// <summary>
-        /// Unlike SetCirc, this call checks for no pending native exception, so an error raised by
-        /// the native setter is not surfaced here.
+        /// Like SetCirc, this call rethrows any pending native exception raised by
+        /// the native setter.
         /// </summary>
-        public void SetRadius(double R) { SWIG.OCCwrapCSharpPINVOKE.Geom_Circle_SetRadius(swigCPtr , R); }
+        public void SetRadius(double R) { SWIG.OCCwrapCSharpPINVOKE.Geom_Circle_SetRadius(swigCPtr , R); if (SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Pending) throw SWIG.OCCwrapCSharpPINVOKE.SWIGPendingException.Retrieve(); }
         public gp.gp_Circ Circ() {
             // Returns a new owning wrapper around the native gp_Circ, so changing the result does
             // not alter this curve.
