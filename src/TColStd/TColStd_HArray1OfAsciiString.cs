@@ -32,11 +32,11 @@ namespace TColStd {
         /// array being finalised while the view is alive.
         /// </summary>
         public TColStd_Array1OfAsciiString Array1() {
-            TColStd_Array1OfAsciiString ret = new TColStd_Array1OfAsciiString(SWIG.OCCwrapCSharpPINVOKE.TColStd_HArray1OfAsciiString_Array1(swigCPtr), false, (object)this);
+            TColStd_Array1OfAsciiString ret = new TColStd_Array1OfAsciiString(SWIG.OCCwrapCSharpPINVOKE.TColStd_HArray1OfAsciiString_Array1(swigCPtr), false, this);
             return ret;
         }
         public TColStd_Array1OfAsciiString ChangeArray1() {
-            TColStd_Array1OfAsciiString ret = new TColStd_Array1OfAsciiString(SWIG.OCCwrapCSharpPINVOKE.TColStd_HArray1OfAsciiString_ChangeArray1(swigCPtr), false, (object)this);
+            TColStd_Array1OfAsciiString ret = new TColStd_Array1OfAsciiString(SWIG.OCCwrapCSharpPINVOKE.TColStd_HArray1OfAsciiString_ChangeArray1(swigCPtr), false, this);
             return ret;
         }
         public int Size() {
@@ -68,7 +68,7 @@ namespace TColStd {
         /// storage.
         /// </summary>
         public TCollection.TCollection_AsciiString.CRef ChangeValue(int theIndex) {
-            TCollection.TCollection_AsciiString deref = new TCollection.TCollection_AsciiString(SWIG.OCCwrapCSharpPINVOKE.TColStd_HArray1OfAsciiString_ChangeValue(swigCPtr, theIndex), false, (object)this);
+            TCollection.TCollection_AsciiString deref = new TCollection.TCollection_AsciiString(SWIG.OCCwrapCSharpPINVOKE.TColStd_HArray1OfAsciiString_ChangeValue(swigCPtr, theIndex), false, this);
             return new TCollection.TCollection_AsciiString.CRef(deref);
         }
         /// <summary>

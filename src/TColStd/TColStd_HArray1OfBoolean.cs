@@ -29,14 +29,14 @@ namespace TColStd {
         /// the array stays alive while the view is reachable.
         /// </summary>
         public TColStd_Array1OfBoolean Array1() {
-            TColStd_Array1OfBoolean ret = new TColStd_Array1OfBoolean(SWIG.OCCwrapCSharpPINVOKE.TColStd_HArray1OfBoolean_Array1(swigCPtr), false, (object)this);
+            TColStd_Array1OfBoolean ret = new TColStd_Array1OfBoolean(SWIG.OCCwrapCSharpPINVOKE.TColStd_HArray1OfBoolean_Array1(swigCPtr), false, this);
             return ret;
         }
         /// <summary>
         /// Same non-owning view as Array1, but writes through it change this array's storage.
         /// </summary>
         public TColStd_Array1OfBoolean ChangeArray1() {
-            TColStd_Array1OfBoolean ret = new TColStd_Array1OfBoolean(SWIG.OCCwrapCSharpPINVOKE.TColStd_HArray1OfBoolean_ChangeArray1(swigCPtr), false, (object)this);
+            TColStd_Array1OfBoolean ret = new TColStd_Array1OfBoolean(SWIG.OCCwrapCSharpPINVOKE.TColStd_HArray1OfBoolean_ChangeArray1(swigCPtr), false, this);
             return ret;
         }
         /// <summary>

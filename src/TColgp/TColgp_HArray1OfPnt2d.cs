@@ -30,11 +30,11 @@ namespace TColgp {
         /// the view.
         /// </summary>
         public TColgp_Array1OfPnt2d Array1() {
-            TColgp_Array1OfPnt2d ret = new TColgp_Array1OfPnt2d(SWIG.OCCwrapCSharpPINVOKE.TColgp_HArray1OfPnt2d_Array1(swigCPtr), false, (object)this);
+            TColgp_Array1OfPnt2d ret = new TColgp_Array1OfPnt2d(SWIG.OCCwrapCSharpPINVOKE.TColgp_HArray1OfPnt2d_Array1(swigCPtr), false, this);
             return ret;
         }
         public TColgp_Array1OfPnt2d ChangeArray1() {
-            TColgp_Array1OfPnt2d ret = new TColgp_Array1OfPnt2d(SWIG.OCCwrapCSharpPINVOKE.TColgp_HArray1OfPnt2d_ChangeArray1(swigCPtr), false, (object)this);
+            TColgp_Array1OfPnt2d ret = new TColgp_Array1OfPnt2d(SWIG.OCCwrapCSharpPINVOKE.TColgp_HArray1OfPnt2d_ChangeArray1(swigCPtr), false, this);
             return ret;
         }
         public int Size() {
@@ -65,7 +65,7 @@ namespace TColgp {
         /// the array, and this array is held as parent so it stays alive meanwhile.
         /// </summary>
         public gp.gp_Pnt2d.CRef ChangeValue(int theIndex) {
-            gp.gp_Pnt2d deref = new gp.gp_Pnt2d(SWIG.OCCwrapCSharpPINVOKE.TColgp_HArray1OfPnt2d_ChangeValue(swigCPtr, theIndex), false, (object)this);
+            gp.gp_Pnt2d deref = new gp.gp_Pnt2d(SWIG.OCCwrapCSharpPINVOKE.TColgp_HArray1OfPnt2d_ChangeValue(swigCPtr, theIndex), false, this);
             return new gp.gp_Pnt2d.CRef(deref);
         }
         /// <summary>
