@@ -78,6 +78,8 @@ public class ModellingTests {
       $"Geom_Circle_Circ({h})",
     }, Take());
     Assert.NotNull(c);
+    OCCwrapStub_FailNext("Standard_ConstructionError");
+    Assert.Equal("Standard_ConstructionError", Assert.Throws<ApplicationException>(() => circle.SetRadius(-1)).Message);
   }
 
   [Fact]
@@ -279,6 +281,8 @@ public class ModellingTests {
       $"BRepBuilderAPI_MakeWire_Error({m})",
       $"BRepBuilderAPI_MakeWire_Wire({m})",
     }, record[^5..^1]);
+    OCCwrapStub_FailNext("StdFail_NotDone");
+    Assert.Equal("StdFail_NotDone", Assert.Throws<ApplicationException>(() => maker.Check()).Message);
   }
 
   [Fact]
